@@ -1,0 +1,331 @@
+namespace Uno.UI.HotDesign.Toolbox.__Resources
+{
+	internal partial class __Generic_c096586f54cc1cdaea025897269d8374
+	{
+		public partial class __ResDicΞ0_DatTem
+		{
+			internal sealed partial class q
+			{
+				/// <summary>
+				/// Builds the root grid of one list row: its name, background, pointer and drag
+				/// behaviours, and four visual state groups. The grid is stored in _component_5 and
+				/// ItemGrid and registered in the name scope before anything else, so that setters
+				/// and bindings resolving "ItemGrid" by name can find it.
+				/// </summary>
+				internal void eu(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				{
+					__that._component_5 = __p1;
+					dy.__nameScope.RegisterName(@"ItemGrid", (object)__p1);
+					__that.ItemGrid = __p1;
+					// The background is applied as a theme resource, so it follows theme changes
+					// instead of being fixed at the value read when the row is built.
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "SubtleFillColorTransparentBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
+					// All five event triggers below go into this one collection. The later locals
+					// are aliases of it, not new collections, so every behaviour ends up attached
+					// to the same grid.
+					global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection _local_20__BehaviorCollection = global::Uno.UI.HotDesign.Xaml.Interactivity.Interaction.GetBehaviors(__p1);
+					global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection _local_20__BehaviorCollection_2 = _local_20__BehaviorCollection;
+					global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior _local_21__EventTriggerBehavior = new global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior()
+					{
+						EventName = "DragStarting",
+					};
+					global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.DependencyObject> __This__ac = _local_21__EventTriggerBehavior.Actions;
+					// The cached delegate in p.cz is created on first use and reused by every row
+					// built from this template. The same holds for the other p.* handlers below.
+					__This__ac.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction(), __Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.cz ?? (__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.cz = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler7(__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.cw.@dm))));
+					_local_20__BehaviorCollection_2.Add(_local_21__EventTriggerBehavior);
+					global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection _local_24__BehaviorCollection = _local_20__BehaviorCollection;
+					global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior _local_25__EventTriggerBehavior = new global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior()
+					{
+						EventName = "PointerEntered",
+					};
+					global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.DependencyObject> __This__ac_2 = _local_25__EventTriggerBehavior.Actions;
+					// Hover is tracked by writing IsPointerOver on the bound item. The PointerOver
+					// state trigger reads that value, so these actions and the state group must
+					// stay in step.
+					__This__ac_2.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.ChangePropertyAction()
+					{
+						PropertyName = "IsPointerOver",
+						Value = "True",
+					}, __Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.da ?? (__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.da = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler10(__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.cw.@dn))));
+					_local_24__BehaviorCollection.Add(_local_25__EventTriggerBehavior);
+					global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection _local_28__BehaviorCollection = _local_20__BehaviorCollection;
+					global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior _local_29__EventTriggerBehavior = new global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior()
+					{
+						EventName = "PointerExited",
+					};
+					global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.DependencyObject> __This__ac_3 = _local_29__EventTriggerBehavior.Actions;
+					// Leaving the row clears the hover flag.
+					__This__ac_3.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.ChangePropertyAction()
+					{
+						PropertyName = "IsPointerOver",
+						Value = "False",
+					}, __Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.db ?? (__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.db = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler10(__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.cw.@dp))));
+					// Leaving the row also clears the pressed flag. Without this, a press followed
+					// by dragging out of the row would leave the pressed look on, because
+					// PointerReleased may never reach this grid.
+					__This__ac_3.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.ChangePropertyAction()
+					{
+						PropertyName = "IsPointerPressed",
+						Value = "False",
+					}, __Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.dc ?? (__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.dc = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler10(__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.cw.@dq))));
+					_local_28__BehaviorCollection.Add(_local_29__EventTriggerBehavior);
+					global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection _local_31__BehaviorCollection = _local_20__BehaviorCollection;
+					global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior _local_32__EventTriggerBehavior = new global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior()
+					{
+						EventName = "PointerPressed",
+					};
+					global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.DependencyObject> __This__ac_4 = _local_32__EventTriggerBehavior.Actions;
+					// Pressing sets IsPointerPressed, which drives the PointerPressed state below.
+					__This__ac_4.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.ChangePropertyAction()
+					{
+						PropertyName = "IsPointerPressed",
+						Value = "True",
+					}, __Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.dd ?? (__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.dd = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler10(__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.cw.@dr))));
+					_local_31__BehaviorCollection.Add(_local_32__EventTriggerBehavior);
+					global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection _local_35__BehaviorCollection = _local_20__BehaviorCollection;
+					global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior _local_36__EventTriggerBehavior = new global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior()
+					{
+						EventName = "PointerReleased",
+					};
+					global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.DependencyObject> __This__ac_5 = _local_36__EventTriggerBehavior.Actions;
+					// Releasing clears the pressed flag. Together with the PointerExited action,
+					// every way of ending a press resets the flag.
+					__This__ac_5.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.ChangePropertyAction()
+					{
+						PropertyName = "IsPointerPressed",
+						Value = "False",
+					}, __Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.de ?? (__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.de = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler10(__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.cw.@ds))));
+					_local_35__BehaviorCollection.Add(_local_36__EventTriggerBehavior);
+					global::Microsoft.UI.Xaml.Controls.Grid _local_50_Grid = __p1;
+					// The array size must match the four groups assigned below: Over, Pressed,
+					// GroupHeader and Indentation. Adding a group means growing this array.
+					global::Microsoft.UI.Xaml.VisualStateGroup[] _local_51__VisualStateGroup = new global::Microsoft.UI.Xaml.VisualStateGroup[4];
+
+					global::Microsoft.UI.Xaml.VisualStateGroup _local_52__OverStates = new global::Microsoft.UI.Xaml.VisualStateGroup()
+					{
+						Name = "OverStates",
+					};
+					// PointerNotOver has no trigger and no setters. It is the fallback that holds
+					// whenever PointerOver's trigger is inactive.
+					_local_52__OverStates.States.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
+					{
+						Name = "PointerNotOver",
+					}, ea ?? (ea = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(ev))));
+					global::Microsoft.UI.Xaml.VisualState _local_53__PointerOver = new global::Microsoft.UI.Xaml.VisualState()
+					{
+						Name = "PointerOver",
+					};
+					// The StateTrigger is configured by the handler in p.df. When that trigger is
+					// active, PointerOver is chosen over PointerNotOver.
+					_local_53__PointerOver.StateTriggers.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), __Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.df ?? (__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.df = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler12(__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.cw.@dt))));
+					_local_52__OverStates.States.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_53__PointerOver, ec ?? (ec = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(ew))));
+					_local_51__VisualStateGroup[0] = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_52__OverStates, ed ?? (ed = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13(ey)));
+
+					global::Microsoft.UI.Xaml.VisualStateGroup _local_54__PressedStates = new global::Microsoft.UI.Xaml.VisualStateGroup()
+					{
+						Name = "PressedStates",
+					};
+					// PointerUnpressed is the setter-free fallback for the pressed group.
+					_local_54__PressedStates.States.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
+					{
+						Name = "PointerUnpressed",
+					}, ee ?? (ee = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(ez))));
+					global::Microsoft.UI.Xaml.VisualState _local_55__PointerPressed = new global::Microsoft.UI.Xaml.VisualState()
+					{
+						Name = "PointerPressed",
+					};
+					// The StateTrigger is configured by the handler in p.dg and selects
+					// PointerPressed.
+					_local_55__PointerPressed.StateTriggers.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), __Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.dg ?? (__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.dg = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler12(__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.cw.@du))));
+					_local_54__PressedStates.States.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_55__PointerPressed, eg ?? (eg = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(fa))));
+					_local_51__VisualStateGroup[1] = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_54__PressedStates, eh ?? (eh = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13(fc)));
+
+					global::Microsoft.UI.Xaml.VisualStateGroup _local_56__GroupHeaderStates = new global::Microsoft.UI.Xaml.VisualStateGroup()
+					{
+						Name = "GroupHeaderStates",
+					};
+					// NotGroupHeaderState has no setters, so the group expander keeps whatever
+					// visibility it has outside this state.
+					_local_56__GroupHeaderStates.States.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
+					{
+						Name = "NotGroupHeaderState",
+					}, ei ?? (ei = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(fd))));
+					global::Microsoft.UI.Xaml.VisualState _local_57__GroupHeaderState = new global::Microsoft.UI.Xaml.VisualState()
+					{
+						Name = "GroupHeaderState",
+					};
+					// The StateTrigger is configured by the handler in p.dh. When active,
+					// GroupHeaderState shows the expander.
+					_local_57__GroupHeaderState.StateTriggers.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), __Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.dh ?? (__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.dh = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler12(__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.cw.@dv))));
+					_local_56__GroupHeaderStates.States.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_57__GroupHeaderState, ej ?? (ej = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(fe))));
+					_local_51__VisualStateGroup[2] = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_56__GroupHeaderStates, ek ?? (ek = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13(ff)));
+
+					global::Microsoft.UI.Xaml.VisualStateGroup _local_58__IndentationStates = new global::Microsoft.UI.Xaml.VisualStateGroup()
+					{
+						Name = "IndentationStates",
+					};
+					// This group has no setter-free state. If neither trigger is active, no state
+					// in the group applies, and the layout keeps its base values.
+					global::Microsoft.UI.Xaml.VisualState _local_59__IsInSubCategoryState = new global::Microsoft.UI.Xaml.VisualState()
+					{
+						Name = "IsInSubCategoryState",
+					};
+					// The StateTrigger is configured by the handler in p.di. If it and the
+					// IsGroupItemState trigger are active at the same time, the visual state
+					// manager picks one by its own precedence rules.
+					_local_59__IsInSubCategoryState.StateTriggers.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), __Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.di ?? (__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.di = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler12(__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.cw.@dw))));
+					_local_58__IndentationStates.States.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_59__IsInSubCategoryState, em ?? (em = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(fg))));
+					global::Microsoft.UI.Xaml.VisualState _local_60__IsGroupItemState = new global::Microsoft.UI.Xaml.VisualState()
+					{
+						Name = "IsGroupItemState",
+					};
+					_local_60__IsGroupItemState.StateTriggers.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), __Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.dj ?? (__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.dj = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler12(__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.cw.@dx))));
+					_local_58__IndentationStates.States.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_60__IsGroupItemState, en ?? (en = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(fh))));
+					_local_51__VisualStateGroup[3] = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_58__IndentationStates, eo ?? (eo = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13(fi)));
+
+					// The groups are attached only after all of them are fully built, so the grid
+					// never sees a partial set.
+					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(_local_50_Grid, _local_51__VisualStateGroup);
+					// The base URI must be set before CreationComplete, so that relative resources
+					// resolve while the element finishes initialising.
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_c096586f54cc1cdaea025897269d8374);
+					__p1.CreationComplete();
+				}
+				/// <summary>
+				/// Registers the state under its XAML name, so storyboards and lookups by name
+				/// resolve to this instance.
+				/// </summary>
+				internal void ev(global::Microsoft.UI.Xaml.VisualState __p1)
+				{
+					dy.__nameScope.RegisterName("PointerNotOver", (object)__p1);
+					__that.PointerNotOver = __p1;
+				}
+				/// <summary>
+				/// PointerOver defers building its setters until the state is first used. Rows that
+				/// are never hovered never create this setter.
+				/// </summary>
+				internal void ew(global::Microsoft.UI.Xaml.VisualState __p1)
+				{
+					dy.__nameScope.RegisterName("PointerOver", (object)__p1);
+					__that.PointerOver = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, new global::System.Action(() =>
+					{
+						// The name is set again inside the lazy body, so the state still carries
+						// its name when the deferred setters are built.
+						__p1.Name = @"PointerOver";
+						global::Microsoft.UI.Xaml.SetterBaseCollection _local_1__SetterBaseCollection = __p1.Setters;
+						global::Microsoft.UI.Xaml.SetterBaseCollection _local_1__SetterBaseCollection_2 = _local_1__SetterBaseCollection;
+						// The border brush setter is registered for theme updates, so a theme
+						// switch re-resolves HD_HoveredRowBorderBrush while the state is active.
+						global::Microsoft.UI.Xaml.Setter _local_4__Setter = global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
+						new global::Microsoft.UI.Xaml.Setter()
+						{
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
+								dy._OuterBorderSubject,
+								"BorderBrush"
+							),
+						},
+						"HD_HoveredRowBorderBrush",
+						GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext(),
+						true,
+						false);
+						// The handler is cached in eb and reused. It stores the setter in
+						// _component_6 and gives it the row's name scope, so the
+						// "_OuterBorderSubject" target resolves within this row and not another.
+						_local_1__SetterBaseCollection_2.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_4__Setter, eb ?? (eb = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Setter __setter) =>
+						{
+							__that._component_6 = __setter;
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_6, dy.__nameScope);
+							// The static lookup supplies the first value. Later theme changes come
+							// from the theme-update registration above.
+							__setter.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("HD_HoveredRowBorderBrush", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
+						}))));
+					}));
+				}
+				internal void ey(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				{
+					dy.__nameScope.RegisterName("OverStates", (object)__p1);
+					__that.OverStates = __p1;
+				}
+				internal void ez(global::Microsoft.UI.Xaml.VisualState __p1)
+				{
+					dy.__nameScope.RegisterName("PointerUnpressed", (object)__p1);
+					__that.PointerUnpressed = __p1;
+				}
+				internal void fa(global::Microsoft.UI.Xaml.VisualState __p1)
+				{
+					dy.__nameScope.RegisterName("PointerPressed", (object)__p1);
+					__that.PointerPressed = __p1;
+					// Lazy like PointerOver. The pressed background setter is built only the first
+					// time the state is entered.
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, new global::System.Action(() =>
+					{
+						__p1.Name = @"PointerPressed";
+						global::Microsoft.UI.Xaml.SetterBaseCollection _local_1__SetterBaseCollection = __p1.Setters;
+						global::Microsoft.UI.Xaml.SetterBaseCollection _local_1__SetterBaseCollection_2 = _local_1__SetterBaseCollection;
+						// The background is tied to HD_SelectedRowSolidFillBrush and re-resolved
+						// on theme change.
+						global::Microsoft.UI.Xaml.Setter _local_4__Setter = global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
+						new global::Microsoft.UI.Xaml.Setter()
+						{
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
+								dy._OuterBorderSubject,
+								"Background"
+							),
+						},
+						"HD_SelectedRowSolidFillBrush",
+						GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext(),
+						true,
+						false);
+						// The setter is stored in _component_7 and bound to this row's name scope
+						// for the same reason as the hover setter.
+						_local_1__SetterBaseCollection_2.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_4__Setter, ef ?? (ef = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Setter __setter) =>
+						{
+							__that._component_7 = __setter;
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_7, dy.__nameScope);
+							__setter.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("HD_SelectedRowSolidFillBrush", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
+						}))));
+					}));
+				}
+				internal void fc(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				{
+					dy.__nameScope.RegisterName("PressedStates", (object)__p1);
+					__that.PressedStates = __p1;
+				}
+				internal void fd(global::Microsoft.UI.Xaml.VisualState __p1)
+				{
+					dy.__nameScope.RegisterName("NotGroupHeaderState", (object)__p1);
+					__that.NotGroupHeaderState = __p1;
+				}
+				internal void fe(global::Microsoft.UI.Xaml.VisualState __p1)
+				{
+					dy.__nameScope.RegisterName("GroupHeaderState", (object)__p1);
+					__that.GroupHeaderState = __p1;
+					// Only this state touches the expander, making it visible. Every other state
+					// leaves it at the template's own value.
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, new global::System.Action(() =>
+					{
+						__p1.Name = @"GroupHeaderState";
+						((__p1.Setters).Add(new global::Microsoft.UI.Xaml.Setter()
+						{
+							// Value is the string "Visible", which the setter converts to the
+							// Visibility enum when it is applied.
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
+								dy._GroupExpanderSubject,
+								"Visibility"
+							),
+							Value = "Visible",
+						}
+						));
+					}));
+				}
+				internal void ff(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				{
+					dy.__nameScope.RegisterName("GroupHeaderStates", (object)__p1);
+					__that.GroupHeaderStates = __p1;
+				}
+			}
+		}
+	}
+}
