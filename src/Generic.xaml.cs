@@ -191,7 +191,7 @@ namespace Uno.UI.HotDesign.Toolbox {
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_4(object __ResourceOwner_1) => global::Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply
+			private object Get_4(object __ResourceOwner_1) => Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply
 				(new global::Uno.UI.HotDesign.Toolbox.ToolboxTemplateSelector()
 			,__x_1 =>
 			{
@@ -227,7 +227,7 @@ namespace Uno.UI.HotDesign.Toolbox {
 
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
-			private object Get_6(object __ResourceOwner_1) => global::Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply
+			private object Get_6(object __ResourceOwner_1) => Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply
 				(new global::Microsoft.UI.Xaml.Style
 			{ 
 				TargetType = typeof(global::Uno.UI.HotDesign.Toolbox.ToolboxView)

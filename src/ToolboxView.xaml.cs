@@ -10,4 +10,15 @@ namespace Uno.UI.HotDesign.Toolbox
 		Warning,
 		Error
 	}
+
+	/// <summary>
+	/// The toolbox panel. Its look comes from the default style registered for this type.
+	/// </summary>
+	public sealed class ToolboxView : Microsoft.UI.Xaml.Controls.Control
+	{
+		public ToolboxView()
+		{
+			DefaultStyleKey = typeof(ToolboxView);
+		}
+	}
 }

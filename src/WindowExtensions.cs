@@ -1,6 +1,5 @@
 using Microsoft.UI.Xaml;
 using System.ComponentModel;
-using Windows.Graphics;
 
 namespace Uno.UI.HotDesign.Toolbox;
 

@@ -11,9 +11,7 @@ using Microsoft.UI.Xaml.Documents;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Media;
-using Microsoft.UI.Xaml.Media.Animation;
 using Uno.Toolkit.UI;
-using Uno.UI.Media;
 using Uno.UI.HotDesign.Xaml.Interactivity;
 using Uno.UI.HotDesign.Xaml.Interactions.Core;
 using Uno.UI.Xaml;
@@ -215,7 +213,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					__that._component_0 = __p1;
 					// isThemeResourceExtension is false, so the style is resolved once, as a
 					// static resource, and does not follow theme changes on its own.
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_BodyTextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, __resourceContext: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_BodyTextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_c096586f54cc1cdaea025897269d8374);
 					__p1.CreationComplete();
 				}
@@ -223,7 +221,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				internal void SetupSecondBodyText(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
 				{
 					__that._component_1 = __p1;
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_BodyTextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, __resourceContext: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_BodyTextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_c096586f54cc1cdaea025897269d8374);
 					__p1.CreationComplete();
 				}
@@ -233,7 +231,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					__that._component_2 = __p1;
 					Owner.__nameScope.RegisterName("ToolboxTabBar", __p1);
 					__that.ToolboxTabBar = __p1;
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_LiteNavTabBarStyle", isThemeResourceExtension: false, isHotReloadSupported: false, __resourceContext: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_LiteNavTabBarStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
 					global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior __p2 = new global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior
 					{
 						EventName = "SelectionChanged",
@@ -279,7 +277,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					__that.ToolboxTabs = __p1;
 					// This brush is a theme resource (isThemeResourceExtension is true), so the
 					// border stroke can update when the theme changes.
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, "HD_BorderStrokeSolidBrush", isThemeResourceExtension: true, isHotReloadSupported: false, __resourceContext: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, "HD_BorderStrokeSolidBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_c096586f54cc1cdaea025897269d8374);
 					__p1.CreationComplete();
 				}
@@ -297,7 +295,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 						Path = "ToolboxControlItems",
 					}
 					);
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemTemplateProperty, "ToolboxTemplateSelector", isThemeResourceExtension: false, isHotReloadSupported: false, __resourceContext: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemTemplateProperty, "ToolboxTemplateSelector", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_c096586f54cc1cdaea025897269d8374);
 					__p1.CreationComplete();
 				}
@@ -312,7 +310,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 						Path = "ToolboxTemplateItems",
 					}
 					);
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemTemplateProperty, "ToolboxTemplateSelector", isThemeResourceExtension: false, isHotReloadSupported: false, __resourceContext: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemTemplateProperty, "ToolboxTemplateSelector", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_c096586f54cc1cdaea025897269d8374);
 					__p1.CreationComplete();
 				}
@@ -320,10 +318,10 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				internal void SetupSearchIcon(global::Microsoft.UI.Xaml.Controls.PathIcon __p1)
 				{
 					__that._component_7 = __p1;
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.PathIcon.DataProperty, "HR_Icon_Search_Big", isThemeResourceExtension: false, isHotReloadSupported: false, __resourceContext: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.PathIcon.DataProperty, "HR_Icon_Search_Big", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
 					// The icon and the border use the critical brushes as theme resources, which
 					// styles the "no results" message to match the active theme.
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.IconElement.ForegroundProperty, "SystemFillColorCriticalBrush", isThemeResourceExtension: true, isHotReloadSupported: false, __resourceContext: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.IconElement.ForegroundProperty, "SystemFillColorCriticalBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_c096586f54cc1cdaea025897269d8374);
 					__p1.CreationComplete();
 				}
@@ -331,7 +329,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				internal void SetupCriticalBorder(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					__that._component_8 = __p1;
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "SystemFillColorCriticalBackgroundBrush", isThemeResourceExtension: true, isHotReloadSupported: false, __resourceContext: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "SystemFillColorCriticalBackgroundBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_c096586f54cc1cdaea025897269d8374);
 					__p1.CreationComplete();
 				}
@@ -346,13 +344,13 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					// The Run is a text element, so it also needs the name scope attached
 					// explicitly to take part in name lookups within this template.
 					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_9, Owner.__nameScope);
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Documents.TextElement.FontWeightProperty, "HD_TitleFontWeight", isThemeResourceExtension: false, isHotReloadSupported: false, __resourceContext: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Documents.TextElement.FontWeightProperty, "HD_TitleFontWeight", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
 				}
 
 				internal void SetupTitleText(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
 				{
 					__that._component_10 = __p1;
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_TitleStrongTextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, __resourceContext: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_TitleStrongTextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_c096586f54cc1cdaea025897269d8374);
 					__p1.CreationComplete();
 				}

@@ -6,8 +6,6 @@ using global::Uno.UI;
 using global::Uno.UI.Helpers.Xaml;
 using global::Microsoft.UI.Xaml.Media;
 using global::Uno.UI.Helpers;
-using global::Microsoft.UI.Xaml.Automation;
-using global::Microsoft.UI.Xaml.Shapes;
 namespace Uno.UI.HotDesign.Toolbox.__Resources
 {
 	internal partial class __Generic_c096586f54cc1cdaea025897269d8374
@@ -47,7 +45,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(
 						new global::Microsoft.UI.Xaml.VisualState() /*TemplatesEnabledState*/{Name = "TemplatesEnabledState", StateTriggers = 
 						{
-							Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger() /* <Anonymous Type> */, __p2 => __p2.IsActive = __that._ToolboxTabsSubject?.TemplatesTabCount > 0)
+							Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger() /* <Anonymous Type> */, StaticHandlers.Instance.BindTemplatesEnabled)
 							
 						}
 						}
@@ -61,9 +59,8 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 							global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 							{
 								__p1.Name = "TemplatesEnabledState";
-								// With TemplatesTabCount of 0 or a null tab bar the trigger stays
-								// inactive, and the tabs keep the visibility they had before any
-								// setter ran.
+								// While TemplatesEnabled is false the trigger stays inactive, and
+								// the tabs keep the collapsed visibility they were built with.
 								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() /* <Anonymous Type> */{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__that._ToolboxTabsSubject, "Visibility"), Value = "Visible"});
 								// These two setters have no target, so they change nothing when
 								// the state applies.
@@ -96,7 +93,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(
 						new global::Microsoft.UI.Xaml.VisualState() /*NoControlsResults*/{Name = "NoControlsResults", StateTriggers = 
 						{
-							Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger() /* <Anonymous Type> */, __p2 => __p2.IsActive = (__that._ControlsItemsRepeaterSubject?.ItemsSource as global::System.Collections.ObjectModel.ObservableCollection<global::Uno.UI.HotDesign.Toolbox.Categories.ToolboxItem>)?.Count <= 0)
+							Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger() /* <Anonymous Type> */, StaticHandlers.Instance.BindHasNoResults)
 							
 						}
 						}
@@ -105,9 +102,8 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 						{
 							__nameScope.RegisterName("NoControlsResults", __p1);
 							NoControlsResults = __p1;
-							// The "nothing found" grid shows only while the controls list holds
-							// zero items; a null source or one that is not this collection type
-							// leaves the trigger inactive.
+							// The "nothing found" panel shows while the visible tab has no
+							// search results (HasNoResults).
 							global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 							{
 								__p1.Name = "NoControlsResults";
@@ -129,7 +125,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(
 						new global::Microsoft.UI.Xaml.VisualState() /*ControlsTabState*/{Name = "ControlsTabState", StateTriggers = 
 						{
-							Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger() /* <Anonymous Type> */, __p2 => __p2.IsActive = global::Uno.UI.HotDesign.Toolbox.Categories.ToolboxViewModel.Default != null && ReferenceEquals(__that._ToolboxTabsSubject?.SelectedItem, global::Uno.UI.HotDesign.Toolbox.Categories.ToolboxViewModel.Default.ControlsCategory))
+							Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger() /* <Anonymous Type> */, StaticHandlers.Instance.BindControlsVisible)
 							
 						}
 						}
@@ -138,8 +134,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 						{
 							__nameScope.RegisterName("ControlsTabState", __p1);
 							ControlsTabState = __p1;
-							// Active only when the selected tab is the exact controls category
-							// instance; with no default view model both tab states stay off.
+							// Active while the Controls tab is selected (ControlsVisible).
 							global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 							{
 								__p1.Name = "ControlsTabState";
@@ -151,7 +146,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(
 						new global::Microsoft.UI.Xaml.VisualState() /*TemplatesTabState*/{Name = "TemplatesTabState", StateTriggers = 
 						{
-							Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger() /* <Anonymous Type> */, __p2 => __p2.IsActive = global::Uno.UI.HotDesign.Toolbox.Categories.ToolboxViewModel.Default != null && ReferenceEquals(__that._ToolboxTabsSubject?.SelectedItem, global::Uno.UI.HotDesign.Toolbox.Categories.ToolboxViewModel.Default.SearchResultsFindAndReplaceCategoryItem) == false && ReferenceEquals(__that._ToolboxTabsSubject?.SelectedItem, global::Uno.UI.HotDesign.Toolbox.Categories.ToolboxViewModel.Default.ControlsCategory) == false)
+							Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger() /* <Anonymous Type> */, StaticHandlers.Instance.BindTemplatesVisible)
 							
 						}
 						}
@@ -160,9 +155,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 						{
 							__nameScope.RegisterName("TemplatesTabState", __p1);
 							TemplatesTabState = __p1;
-							// This state covers every selected tab that is neither the controls
-							// category nor the search results item, so any further category counts
-							// as templates.
+							// Active while the Templates tab is selected (TemplatesVisible).
 							global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 							{
 								__p1.Name = "TemplatesTabState";

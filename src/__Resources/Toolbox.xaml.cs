@@ -4,7 +4,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 	{
 		public partial class __ResDicΞ0_DatTem
 		{
-			internal sealed partial class q
+			internal sealed partial class BuildScope
 			{
 				// Source ToggleButton 
 				internal void ApplyGroupExpander(Microsoft.UI.Xaml.Controls.Primitives.ToggleButton __p1)
@@ -13,7 +13,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					// name in the shared name scope, then fills the matching named field; named
 					// lookups and the fields both point at this same instance.
 					__that._component_0 = __p1;
-					dy.__nameScope.RegisterName("GroupExpander", __p1);
+					Owner.__nameScope.RegisterName("GroupExpander", __p1);
 					__that.GroupExpander = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "ToggleButtonExpander", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
 					((Microsoft.UI.Xaml.UIElement)__p1).SetBinding(Microsoft.UI.Xaml.Controls.ToolTipService.ToolTipProperty, new Microsoft.UI.Xaml.Data.Binding(){Path = (Microsoft.UI.Xaml.PropertyPath)"DisplayName"}
@@ -33,7 +33,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					__that._component_1 = __p1;
 					// Same reason as for the command action: the run needs the template's name
 					// scope set explicitly to take part in ElementName bindings.
-					Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_1, (Microsoft.UI.Xaml.Markup.INameScope)dy.__nameScope);
+					Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_1, (Microsoft.UI.Xaml.Markup.INameScope)Owner.__nameScope);
 					((Microsoft.UI.Xaml.Documents.TextElement)__p1).SetBinding(Microsoft.UI.Xaml.Documents.Run.TextProperty, new Microsoft.UI.Xaml.Data.Binding(){Path = (Microsoft.UI.Xaml.PropertyPath)"DisplayNameMatch"}
 					);
 					// Theme resources follow light and dark theme changes; plain static resources
@@ -46,7 +46,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				internal void ApplyNodeTextBlock(Microsoft.UI.Xaml.Controls.TextBlock __p1)
 				{
 					__that._component_2 = __p1;
-					dy.__nameScope.RegisterName("NodeTextBlock", __p1);
+					Owner.__nameScope.RegisterName("NodeTextBlock", __p1);
 					__that.NodeTextBlock = __p1;
 					((Microsoft.UI.Xaml.UIElement)__p1).SetBinding(Microsoft.UI.Xaml.Controls.ToolTipService.ToolTipProperty, new Microsoft.UI.Xaml.Data.Binding(){Path = (Microsoft.UI.Xaml.PropertyPath)"DisplayName"}
 					);
@@ -59,7 +59,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				internal void ApplyOuterBorder(Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					__that._component_3 = __p1;
-					dy.__nameScope.RegisterName("OuterBorder", __p1);
+					Owner.__nameScope.RegisterName("OuterBorder", __p1);
 					__that.OuterBorder = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, "ControlStrokeColorDefaultBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
 					global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection behaviors = global::Uno.UI.HotDesign.Xaml.Interactivity.Interaction.GetBehaviors(__p1);
@@ -67,8 +67,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					;
 					// The action is configured through ApplyDoubleTappedCommand before it is added
 					// to the trigger, so its command binding exists by the time the trigger is
-					// attached. The handler is cached in dz and reused by every border this
-					// template builds.
+					// attached. The handler is cached in dz, in this row's own scope.
 					global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction invokeCommandAction = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(
 						new global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction(),
 						dz ??= new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler7(ApplyDoubleTappedCommand));
@@ -85,11 +84,11 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					// A Run is not a FrameworkElement and is not registered by name here, so it is
 					// given the template's name scope directly; without it, ElementName lookups
 					// from inside the run would not resolve.
-					Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_4, (Microsoft.UI.Xaml.Markup.INameScope)dy.__nameScope);
+					Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_4, (Microsoft.UI.Xaml.Markup.INameScope)Owner.__nameScope);
 					// The command is taken from the DataContext of the element named by
-					// dy._RootSubject, not from the item's own DataContext, because each item's
+					// Owner._RootSubject, not from the item's own DataContext, because each item's
 					// DataContext is its node while DoubleTappedCommand belongs to the panel.
-					__p1.SetBinding(global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new Microsoft.UI.Xaml.Data.Binding(){Path = (Microsoft.UI.Xaml.PropertyPath)"DataContext.DoubleTappedCommand", ElementName = dy._RootSubject}
+					__p1.SetBinding(global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new Microsoft.UI.Xaml.Data.Binding(){Path = (Microsoft.UI.Xaml.PropertyPath)"DataContext.DoubleTappedCommand", ElementName = Owner._RootSubject}
 					);
 				}
 			}

@@ -10,14 +10,14 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 		/// </summary>
 		public partial class @__ResDicΞ0_DatTem
 		{
-			internal sealed partial class q
+			internal sealed partial class BuildScope
 			{
 				internal void fg(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					// The state is registered by name before its setters exist; the setters are
 					// only built when the state is first needed, so the name must already resolve
 					// beforehand.
-					dy.__nameScope.RegisterName("IsInSubCategoryState", __p1);
+					Owner.__nameScope.RegisterName("IsInSubCategoryState", __p1);
 					__that.IsInSubCategoryState = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
@@ -27,12 +27,12 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 						__p1.Name = "IsInSubCategoryState";
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(dy._OuterBorderSubject, "Margin"),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(Owner._OuterBorderSubject, "Margin"),
 							Value = "36,2"
 						});
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(dy._OuterBorderSubject, "Padding"),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(Owner._OuterBorderSubject, "Padding"),
 							Value = "12,7,12,0"
 						});
 					});
@@ -44,19 +44,19 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				/// </summary>
 				internal void fh(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					dy.__nameScope.RegisterName("IsGroupItemState", __p1);
+					Owner.__nameScope.RegisterName("IsGroupItemState", __p1);
 					__that.IsGroupItemState = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						__p1.Name = "IsGroupItemState";
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(dy._OuterBorderSubject, "Margin"),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(Owner._OuterBorderSubject, "Margin"),
 							Value = "36,2"
 						});
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(dy._OuterBorderSubject, "Padding"),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(Owner._OuterBorderSubject, "Padding"),
 							Value = "12,7,12,0"
 						});
 					});
@@ -67,7 +67,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				/// </summary>
 				internal void fi(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					dy.__nameScope.RegisterName("IndentationStates", __p1);
+					Owner.__nameScope.RegisterName("IndentationStates", __p1);
 					__that.IndentationStates = __p1;
 				}
 			}

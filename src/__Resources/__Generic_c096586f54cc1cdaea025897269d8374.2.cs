@@ -4,7 +4,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 	{
 		public partial class __ResDicΞ0_DatTem
 		{
-			internal sealed partial class q
+			internal sealed partial class BuildScope
 			{
 				/// <summary>
 				/// Builds the root grid of one list row: its name, background, pointer and drag
@@ -15,7 +15,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				internal void eu(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					__that._component_5 = __p1;
-					dy.__nameScope.RegisterName(@"ItemGrid", (object)__p1);
+					Owner.__nameScope.RegisterName(@"ItemGrid", (object)__p1);
 					__that.ItemGrid = __p1;
 					// The background is applied as a theme resource, so it follows theme changes
 					// instead of being fixed at the value read when the row is built.
@@ -30,9 +30,9 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 						EventName = "DragStarting",
 					};
 					global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.DependencyObject> __This__ac = _local_21__EventTriggerBehavior.Actions;
-					// The cached delegate in p.cz is created on first use and reused by every row
-					// built from this template. The same holds for the other p.* handlers below.
-					__This__ac.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction(), __Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.cz ?? (__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.cz = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler7(__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.cw.@dm))));
+					// The command binding comes from the template's static Apply method, as do the
+					// other action and trigger handlers below; they keep no per-row state.
+					__This__ac.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction(), new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler7(ApplyStartDraggingCommandBinding)));
 					_local_20__BehaviorCollection_2.Add(_local_21__EventTriggerBehavior);
 					global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection _local_24__BehaviorCollection = _local_20__BehaviorCollection;
 					global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior _local_25__EventTriggerBehavior = new global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior()
@@ -47,7 +47,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					{
 						PropertyName = "IsPointerOver",
 						Value = "True",
-					}, __Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.da ?? (__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.da = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler10(__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.cw.@dn))));
+					}, new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler10(ApplyTargetObjectBinding)));
 					_local_24__BehaviorCollection.Add(_local_25__EventTriggerBehavior);
 					global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection _local_28__BehaviorCollection = _local_20__BehaviorCollection;
 					global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior _local_29__EventTriggerBehavior = new global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior()
@@ -60,7 +60,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					{
 						PropertyName = "IsPointerOver",
 						Value = "False",
-					}, __Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.db ?? (__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.db = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler10(__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.cw.@dp))));
+					}, new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler10(ApplyTargetObjectBinding)));
 					// Leaving the row also clears the pressed flag. Without this, a press followed
 					// by dragging out of the row would leave the pressed look on, because
 					// PointerReleased may never reach this grid.
@@ -68,7 +68,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					{
 						PropertyName = "IsPointerPressed",
 						Value = "False",
-					}, __Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.dc ?? (__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.dc = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler10(__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.cw.@dq))));
+					}, new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler10(ApplyTargetObjectBinding)));
 					_local_28__BehaviorCollection.Add(_local_29__EventTriggerBehavior);
 					global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection _local_31__BehaviorCollection = _local_20__BehaviorCollection;
 					global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior _local_32__EventTriggerBehavior = new global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior()
@@ -81,7 +81,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					{
 						PropertyName = "IsPointerPressed",
 						Value = "True",
-					}, __Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.dd ?? (__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.dd = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler10(__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.cw.@dr))));
+					}, new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler10(ApplyTargetObjectBinding)));
 					_local_31__BehaviorCollection.Add(_local_32__EventTriggerBehavior);
 					global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection _local_35__BehaviorCollection = _local_20__BehaviorCollection;
 					global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior _local_36__EventTriggerBehavior = new global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior()
@@ -95,7 +95,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					{
 						PropertyName = "IsPointerPressed",
 						Value = "False",
-					}, __Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.de ?? (__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.de = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler10(__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.cw.@ds))));
+					}, new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler10(ApplyTargetObjectBinding)));
 					_local_35__BehaviorCollection.Add(_local_36__EventTriggerBehavior);
 					global::Microsoft.UI.Xaml.Controls.Grid _local_50_Grid = __p1;
 					// The array size must match the four groups assigned below: Over, Pressed,
@@ -116,9 +116,9 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					{
 						Name = "PointerOver",
 					};
-					// The StateTrigger is configured by the handler in p.df. When that trigger is
+					// The StateTrigger is configured by ApplyIsPointerOverTrigger. When that trigger is
 					// active, PointerOver is chosen over PointerNotOver.
-					_local_53__PointerOver.StateTriggers.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), __Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.df ?? (__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.df = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler12(__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.cw.@dt))));
+					_local_53__PointerOver.StateTriggers.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler12(ApplyIsPointerOverTrigger)));
 					_local_52__OverStates.States.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_53__PointerOver, ec ?? (ec = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(ew))));
 					_local_51__VisualStateGroup[0] = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_52__OverStates, ed ?? (ed = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13(ey)));
 
@@ -135,9 +135,9 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					{
 						Name = "PointerPressed",
 					};
-					// The StateTrigger is configured by the handler in p.dg and selects
+					// The StateTrigger is configured by ApplyIsPointerPressedTrigger and selects
 					// PointerPressed.
-					_local_55__PointerPressed.StateTriggers.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), __Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.dg ?? (__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.dg = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler12(__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.cw.@du))));
+					_local_55__PointerPressed.StateTriggers.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler12(ApplyIsPointerPressedTrigger)));
 					_local_54__PressedStates.States.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_55__PointerPressed, eg ?? (eg = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(fa))));
 					_local_51__VisualStateGroup[1] = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_54__PressedStates, eh ?? (eh = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13(fc)));
 
@@ -155,9 +155,9 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					{
 						Name = "GroupHeaderState",
 					};
-					// The StateTrigger is configured by the handler in p.dh. When active,
+					// The StateTrigger is configured by ApplyIsGroupHeaderTrigger. When active,
 					// GroupHeaderState shows the expander.
-					_local_57__GroupHeaderState.StateTriggers.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), __Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.dh ?? (__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.dh = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler12(__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.cw.@dv))));
+					_local_57__GroupHeaderState.StateTriggers.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler12(ApplyIsGroupHeaderTrigger)));
 					_local_56__GroupHeaderStates.States.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_57__GroupHeaderState, ej ?? (ej = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(fe))));
 					_local_51__VisualStateGroup[2] = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_56__GroupHeaderStates, ek ?? (ek = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13(ff)));
 
@@ -171,16 +171,16 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					{
 						Name = "IsInSubCategoryState",
 					};
-					// The StateTrigger is configured by the handler in p.di. If it and the
+					// The StateTrigger is configured by ApplyIsInSubCategoryTrigger. If it and the
 					// IsGroupItemState trigger are active at the same time, the visual state
 					// manager picks one by its own precedence rules.
-					_local_59__IsInSubCategoryState.StateTriggers.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), __Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.di ?? (__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.di = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler12(__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.cw.@dw))));
+					_local_59__IsInSubCategoryState.StateTriggers.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler12(ApplyIsInSubCategoryTrigger)));
 					_local_58__IndentationStates.States.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_59__IsInSubCategoryState, em ?? (em = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(fg))));
 					global::Microsoft.UI.Xaml.VisualState _local_60__IsGroupItemState = new global::Microsoft.UI.Xaml.VisualState()
 					{
 						Name = "IsGroupItemState",
 					};
-					_local_60__IsGroupItemState.StateTriggers.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), __Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.dj ?? (__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.dj = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler12(__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ0_DatTem.p.cw.@dx))));
+					_local_60__IsGroupItemState.StateTriggers.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler12(ApplyIsGroupItemTrigger)));
 					_local_58__IndentationStates.States.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_60__IsGroupItemState, en ?? (en = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(fh))));
 					_local_51__VisualStateGroup[3] = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_58__IndentationStates, eo ?? (eo = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13(fi)));
 
@@ -198,7 +198,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				/// </summary>
 				internal void ev(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					dy.__nameScope.RegisterName("PointerNotOver", (object)__p1);
+					Owner.__nameScope.RegisterName("PointerNotOver", (object)__p1);
 					__that.PointerNotOver = __p1;
 				}
 				/// <summary>
@@ -207,7 +207,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				/// </summary>
 				internal void ew(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					dy.__nameScope.RegisterName("PointerOver", (object)__p1);
+					Owner.__nameScope.RegisterName("PointerOver", (object)__p1);
 					__that.PointerOver = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, new global::System.Action(() =>
 					{
@@ -222,7 +222,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 						new global::Microsoft.UI.Xaml.Setter()
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
-								dy._OuterBorderSubject,
+								Owner._OuterBorderSubject,
 								"BorderBrush"
 							),
 						},
@@ -236,7 +236,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 						_local_1__SetterBaseCollection_2.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_4__Setter, eb ?? (eb = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Setter __setter) =>
 						{
 							__that._component_6 = __setter;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_6, dy.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_6, Owner.__nameScope);
 							// The static lookup supplies the first value. Later theme changes come
 							// from the theme-update registration above.
 							__setter.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("HD_HoveredRowBorderBrush", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
@@ -245,17 +245,17 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				}
 				internal void ey(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					dy.__nameScope.RegisterName("OverStates", (object)__p1);
+					Owner.__nameScope.RegisterName("OverStates", (object)__p1);
 					__that.OverStates = __p1;
 				}
 				internal void ez(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					dy.__nameScope.RegisterName("PointerUnpressed", (object)__p1);
+					Owner.__nameScope.RegisterName("PointerUnpressed", (object)__p1);
 					__that.PointerUnpressed = __p1;
 				}
 				internal void fa(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					dy.__nameScope.RegisterName("PointerPressed", (object)__p1);
+					Owner.__nameScope.RegisterName("PointerPressed", (object)__p1);
 					__that.PointerPressed = __p1;
 					// Lazy like PointerOver. The pressed background setter is built only the first
 					// time the state is entered.
@@ -270,7 +270,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 						new global::Microsoft.UI.Xaml.Setter()
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
-								dy._OuterBorderSubject,
+								Owner._OuterBorderSubject,
 								"Background"
 							),
 						},
@@ -283,46 +283,46 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 						_local_1__SetterBaseCollection_2.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_4__Setter, ef ?? (ef = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Setter __setter) =>
 						{
 							__that._component_7 = __setter;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_7, dy.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_7, Owner.__nameScope);
 							__setter.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("HD_SelectedRowSolidFillBrush", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
 						}))));
 					}));
 				}
 				internal void fc(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					dy.__nameScope.RegisterName("PressedStates", (object)__p1);
+					Owner.__nameScope.RegisterName("PressedStates", (object)__p1);
 					__that.PressedStates = __p1;
 				}
 				internal void fd(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					dy.__nameScope.RegisterName("NotGroupHeaderState", (object)__p1);
+					Owner.__nameScope.RegisterName("NotGroupHeaderState", (object)__p1);
 					__that.NotGroupHeaderState = __p1;
 				}
 				internal void fe(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					dy.__nameScope.RegisterName("GroupHeaderState", (object)__p1);
+					Owner.__nameScope.RegisterName("GroupHeaderState", (object)__p1);
 					__that.GroupHeaderState = __p1;
 					// Only this state touches the expander, making it visible. Every other state
 					// leaves it at the template's own value.
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, new global::System.Action(() =>
 					{
 						__p1.Name = @"GroupHeaderState";
-						((__p1.Setters).Add(new global::Microsoft.UI.Xaml.Setter()
+						(__p1.Setters).Add(new global::Microsoft.UI.Xaml.Setter()
 						{
 							// Value is the string "Visible", which the setter converts to the
 							// Visibility enum when it is applied.
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
-								dy._GroupExpanderSubject,
+								Owner._GroupExpanderSubject,
 								"Visibility"
 							),
 							Value = "Visible",
 						}
-						));
+						);
 					}));
 				}
 				internal void ff(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					dy.__nameScope.RegisterName("GroupHeaderStates", (object)__p1);
+					Owner.__nameScope.RegisterName("GroupHeaderStates", (object)__p1);
 					__that.GroupHeaderStates = __p1;
 				}
 			}

@@ -18,6 +18,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				// Kept on the instance so resource lookups made after Build returns, including the
 				// handlers attached at the end, resolve against the same owner.
 				this.__ResourceOwner_1 = (__ResourceOwner_1);
+				var __handlers = new ComponentHandlers { __that = this, Owner = this };
 				__rootInstance = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Uno.UI.HotDesign.Controls.SearchContentControl()
 				{
 					// Each element is created with IsParsing set and is finished by
@@ -77,7 +78,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 													VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
 													TextAlignment = global::Microsoft.UI.Xaml.TextAlignment.Center,
 													Margin = new global::Microsoft.UI.Xaml.Thickness(0d, 3d, 0d, 0d),
-												}, ApplyControlsTabText),
+												}, __handlers.SetupFirstBodyText),
 											}, _ => {
 												global::Uno.UI.FrameworkElementHelper.SetBaseUri(_, __baseUri_Generic_c096586f54cc1cdaea025897269d8374);
 												_.CreationComplete();
@@ -95,15 +96,15 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 													VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
 													TextAlignment = global::Microsoft.UI.Xaml.TextAlignment.Center,
 													Margin = new global::Microsoft.UI.Xaml.Thickness(0d, 3d, 0d, 0d),
-												}, ApplyTemplatesTabText),
+												}, __handlers.SetupSecondBodyText),
 											}, _ => {
 												global::Uno.UI.FrameworkElementHelper.SetBaseUri(_, __baseUri_Generic_c096586f54cc1cdaea025897269d8374);
 												_.CreationComplete();
 											}),
 										},
-									}, ApplyToolboxTabBar),
+									}, __handlers.SetupTabBar),
 								},
-							}, ApplyToolboxTabs),
+							}, __handlers.SetupToolboxTabs),
 							Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.Controls.ScrollViewer()
 							{
 								IsParsing = true,
@@ -123,14 +124,14 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 											Name = "ControlsItemsRepeater",
 											HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Left,
 											Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed,
-										}, ApplyControlsItemsRepeater),
+										}, __handlers.SetupControlsRepeater),
 										Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.Controls.ItemsRepeater()
 										{
 											IsParsing = true,
 											Name = "TemplatesItemsRepeater",
 											HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Left,
 											Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed,
-										}, ApplyTemplatesItemsRepeater),
+										}, __handlers.SetupTemplatesRepeater),
 										Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.Controls.StackPanel()
 										{
 											// Despite the name, this element is a StackPanel. The
@@ -155,8 +156,8 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 														IsParsing = true,
 														HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Center,
 														VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
-													}, ApplyNoResultIcon),
-												}, ApplyNoResultIconBorder),
+													}, __handlers.SetupSearchIcon),
+												}, __handlers.SetupCriticalBorder),
 												Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.Controls.TextBlock()
 												{
 													IsParsing = true,
@@ -168,11 +169,11 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 														new global::Microsoft.UI.Xaml.Documents.Run() { Text = "" },
 														new global::Microsoft.UI.Xaml.Documents.LineBreak(),
 														new global::Microsoft.UI.Xaml.Documents.Run() { Text = "" },
-														Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.Documents.Run() { Text = "Clear input and try again" }, ApplyClearInputRun),
+														Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.Documents.Run() { Text = "Clear input and try again" }, __handlers.SetupTitleRun),
 													},
-												}, ApplyNoResultText),
+												}, __handlers.SetupTitleText),
 											},
-										}, ApplyNoResultFoundGrid),
+										}, __handlers.SetupNoResultFoundPanel),
 									},
 								}, _ => {
 									global::Uno.UI.FrameworkElementHelper.SetBaseUri(_, __baseUri_Generic_c096586f54cc1cdaea025897269d8374);
@@ -186,7 +187,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 								_.CreationComplete();
 							}),
 						},
-					}, ApplyRoot),
+					}, ApplyRootGrid),
 				}, _ => {
 					// This is a two-way binding updated on every keystroke, so SearchTerm follows
 					// the box as the user types rather than only when focus leaves.

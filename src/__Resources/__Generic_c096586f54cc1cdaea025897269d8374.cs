@@ -83,7 +83,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				})));
 				// The middle run gets its content from the scope's handler instead of an inline
 				// binding, so its text and any styling are set there.
-				nodeTextBlock.Inlines.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.Documents.Run(), new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler4(__scope.ApplyDisplayNameRun)));
+				nodeTextBlock.Inlines.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.Documents.Run(), new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler4(__scope.ApplyDisplayNameMatchRun)));
 				nodeTextBlock.Inlines.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.Documents.Run(), new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler4(__p2 =>
 				{
 					__p2.SetBinding(global::Microsoft.UI.Xaml.Documents.Run.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "DisplayNameSuffix"});
@@ -95,7 +95,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				// The root grid's handler runs last, after both children are attached, so anything
 				// it wires up, such as the drag command or the state triggers, can reach the whole
 				// subtree.
-				x.__rootInstance = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(itemGrid, new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler9(__scope.ApplyItemGrid));
+				x.__rootInstance = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(itemGrid, new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler9(__scope.eu));
 
 				// Resource bindings are refreshed on Loading rather than at build time, because
 				// theme resources resolve only once the element is in a tree.
@@ -123,10 +123,10 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 			}
 
 			/// <summary>
-			/// Each holder is created with isOwner true, so the template instance holds its
-			/// component strongly and does not depend on another reference to keep it alive.
+			/// Each holder is weak, as in the other templates, so the components stay alive through
+			/// the row's tree and not through the template instance.
 			/// </summary>
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isOwner: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
 			private global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton _component_0
 			{
@@ -134,7 +134,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				set { _component_0_Holder.Instance = value; }
 			}
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isOwner: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
 			private global::Microsoft.UI.Xaml.Documents.Run _component_1
 			{
@@ -142,7 +142,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				set { _component_1_Holder.Instance = value; }
 			}
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isOwner: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
 			private global::Microsoft.UI.Xaml.Controls.TextBlock _component_2
 			{
@@ -150,7 +150,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				set { _component_2_Holder.Instance = value; }
 			}
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isOwner: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
 			private global::Microsoft.UI.Xaml.Controls.Border _component_3
 			{
@@ -158,7 +158,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				set { _component_3_Holder.Instance = value; }
 			}
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isOwner: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
 			private global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction _component_4
 			{
@@ -166,7 +166,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				set { _component_4_Holder.Instance = value; }
 			}
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isOwner: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
 			private global::Microsoft.UI.Xaml.Controls.Grid _component_5
 			{
@@ -174,7 +174,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				set { _component_5_Holder.Instance = value; }
 			}
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isOwner: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
 			private global::Microsoft.UI.Xaml.Setter _component_6
 			{
@@ -182,7 +182,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				set { _component_6_Holder.Instance = value; }
 			}
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isOwner: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
 			private global::Microsoft.UI.Xaml.Setter _component_7
 			{
@@ -445,6 +445,36 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				public __ResDicΞ0_DatTem __that;
 
 				public __ResDicΞ0_DatTem Owner;
+
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler7 dz;
+
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11 ea;
+
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler1 eb;
+
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11 ec;
+
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13 ed;
+
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11 ee;
+
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler1 ef;
+
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11 eg;
+
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13 eh;
+
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11 ei;
+
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11 ej;
+
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13 ek;
+
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11 em;
+
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11 en;
+
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13 eo;
 			}
 		}
 
