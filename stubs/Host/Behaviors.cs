@@ -59,13 +59,6 @@ namespace Uno.UI.HotDesign.Xaml.Interactivity
 	}
 }
 
-namespace Microsoft.UI.Xaml
-{
-	public class DependencyObjectCollection<T> : System.Collections.ObjectModel.Collection<T> where T : DependencyObject
-	{
-	}
-}
-
 namespace Uno.UI.HotDesign.Xaml.Interactions.Core
 {
 	using Uno.UI.HotDesign.Xaml.Interactivity;

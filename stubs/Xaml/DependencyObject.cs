@@ -40,6 +40,10 @@ namespace Microsoft.UI.Xaml
 		public BindingExpression? GetBindingExpression(DependencyProperty property) => _bindings.GetValueOrDefault(property);
 	}
 
+	public class DependencyObjectCollection<T> : System.Collections.ObjectModel.Collection<T> where T : DependencyObject
+	{
+	}
+
 	public sealed class PropertyPath(string path)
 	{
 		public string Path { get; } = path;
