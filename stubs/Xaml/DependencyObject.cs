@@ -7,22 +7,14 @@ namespace Microsoft.UI.Xaml
 {
 	public sealed class DependencyProperty
 	{
-		private DependencyProperty(string name, Type propertyType, object? defaultValue)
-		{
-			Name = name;
-			PropertyType = propertyType;
-			DefaultValue = defaultValue ?? (propertyType.IsValueType && Nullable.GetUnderlyingType(propertyType) is null ? Activator.CreateInstance(propertyType) : null);
-		}
-
-		public string Name { get; }
-
-		public Type PropertyType { get; }
+		private DependencyProperty(Type propertyType, object? defaultValue)
+			=> DefaultValue = defaultValue ?? (propertyType.IsValueType && Nullable.GetUnderlyingType(propertyType) is null ? Activator.CreateInstance(propertyType) : null);
 
 		internal object? DefaultValue { get; }
 
-		public static DependencyProperty Register(string name, Type propertyType, Type ownerType, object? defaultValue = null) => new(name, propertyType, defaultValue);
+		public static DependencyProperty Register(string name, Type propertyType, Type ownerType, object? defaultValue = null) => new(propertyType, defaultValue);
 
-		public static DependencyProperty RegisterAttached(string name, Type propertyType, Type ownerType, object? defaultValue = null) => new(name, propertyType, defaultValue);
+		public static DependencyProperty RegisterAttached(string name, Type propertyType, Type ownerType, object? defaultValue = null) => new(propertyType, defaultValue);
 	}
 
 	public class DependencyObject
@@ -129,13 +121,8 @@ namespace Microsoft.UI.Xaml.Data
 		{
 		}
 
-		public ElementNameSubject(bool isRuntimeBound, string name)
-		{
-			IsRuntimeBound = isRuntimeBound;
-			Name = name;
-		}
-
-		public bool IsRuntimeBound { get; }
+		/// <summary>A subject resolved by name when the binding runs, rather than assigned.</summary>
+		public ElementNameSubject(bool isRuntimeBound, string name) => Name = name;
 
 		public string? Name { get; }
 
