@@ -203,9 +203,8 @@ internal sealed partial class ToolboxViewModel : BaseToolWindowViewModel
 
 		List<BaseToolboxNode> sortedCategoryNodes = new();
 
-		// A plain category starts a new enum run, and the pending custom categories are wrapped
-		// under the previous enum value. Custom categories that come before any plain category are
-		// wrapped under the default enum value.
+		// A plain category, or a custom one of another enum value, ends the pending run of custom
+		// categories, which is wrapped under the enum value they share.
 		currentCategory = default;
 		List<BaseToolboxNode> allNodesInCurrentCategory = new();
 		foreach (var node in categoryNodes)
@@ -337,8 +336,8 @@ internal sealed partial class ToolboxViewModel : BaseToolWindowViewModel
 	}
 
     /// <summary>
-    /// Skips elements whose id hash code is already in the selection. Duplicates within one message
-    /// are all checked against the list as it stood before AddRange.
+    /// Skips elements whose id hash code is already in the selection. The list grows while AddRange
+    /// fills it, so an id named twice in one message is added once.
     /// </summary>
     private void ProcessElementSelectedMessage(SelectedElementsResponseMessage esm)
 	{

@@ -81,9 +81,9 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				internal void ApplyDoubleTappedCommand(global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction __p1)
 				{
 					__that._component_4 = __p1;
-					// A Run is not a FrameworkElement and is not registered by name here, so it is
-					// given the template's name scope directly; without it, ElementName lookups
-					// from inside the run would not resolve.
+					// An action is not a FrameworkElement and is not registered by name here, so it
+					// is given the template's name scope directly; without it, ElementName lookups
+					// from the action would not resolve.
 					Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_4, (Microsoft.UI.Xaml.Markup.INameScope)Owner.__nameScope);
 					// The command is taken from the DataContext of the element named by
 					// Owner._RootSubject, not from the item's own DataContext, because each item's

@@ -119,7 +119,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 											// same grid cell, one on top of the other, and all
 											// start collapsed. At most one of them is meant to be
 											// visible at a time, and the states referenced by
-											// ResultsState and TemplatesStates are what choose it.
+											// ResultsState and ToolboxTabsStates are what choose it.
 											IsParsing = true,
 											Name = "ControlsItemsRepeater",
 											HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Left,
