@@ -67,10 +67,10 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					;
 					// The action is configured through ApplyDoubleTappedCommand before it is added
 					// to the trigger, so its command binding exists by the time the trigger is
-					// attached. The handler is cached in dz, in this row's own scope.
+					// attached. The handler is cached in DoubleTappedCommandHandler, in this row's own scope.
 					global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction invokeCommandAction = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(
 						new global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction(),
-						dz ??= new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler7(ApplyDoubleTappedCommand));
+						DoubleTappedCommandHandler ??= new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler7(ApplyDoubleTappedCommand));
 					((Microsoft.UI.Xaml.DependencyObjectCollection<Microsoft.UI.Xaml.DependencyObject>)((global::Uno.UI.HotDesign.Xaml.Interactivity.Trigger)doubleTappedTrigger).Actions).Add(invokeCommandAction);
 					((Microsoft.UI.Xaml.DependencyObjectCollection<Microsoft.UI.Xaml.DependencyObject>)behaviors).Add(doubleTappedTrigger);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_c096586f54cc1cdaea025897269d8374);

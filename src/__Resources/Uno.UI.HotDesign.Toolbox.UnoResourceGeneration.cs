@@ -12,7 +12,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 		{
 			internal sealed partial class BuildScope
 			{
-				internal void fg(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyIsInSubCategoryState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					// The state is registered by name before its setters exist; the setters are
 					// only built when the state is first needed, so the name must already resolve
@@ -42,7 +42,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				/// Same setters as the sub-category state, so a group item and a sub-category item
 				/// are indented the same way.
 				/// </summary>
-				internal void fh(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyIsGroupItemState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					Owner.__nameScope.RegisterName("IsGroupItemState", __p1);
 					__that.IsGroupItemState = __p1;
@@ -65,7 +65,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				/// <summary>
 				/// Only names and stores the group; its states are added elsewhere.
 				/// </summary>
-				internal void fi(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void ApplyIndentationStates(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					Owner.__nameScope.RegisterName("IndentationStates", __p1);
 					__that.IndentationStates = __p1;

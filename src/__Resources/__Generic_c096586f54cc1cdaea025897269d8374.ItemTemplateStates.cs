@@ -12,7 +12,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				/// ItemGrid and registered in the name scope before anything else, so that setters
 				/// and bindings resolving "ItemGrid" by name can find it.
 				/// </summary>
-				internal void eu(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void ApplyItemGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					__that._component_5 = __p1;
 					Owner.__nameScope.RegisterName(@"ItemGrid", (object)__p1);
@@ -111,7 +111,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					_local_52__OverStates.States.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
 					{
 						Name = "PointerNotOver",
-					}, ea ?? (ea = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(ev))));
+					}, PointerNotOverHandler ?? (PointerNotOverHandler = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(ApplyPointerNotOver))));
 					global::Microsoft.UI.Xaml.VisualState _local_53__PointerOver = new global::Microsoft.UI.Xaml.VisualState()
 					{
 						Name = "PointerOver",
@@ -119,8 +119,8 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					// The StateTrigger is configured by ApplyIsPointerOverTrigger. When that trigger is
 					// active, PointerOver is chosen over PointerNotOver.
 					_local_53__PointerOver.StateTriggers.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler12(ApplyIsPointerOverTrigger)));
-					_local_52__OverStates.States.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_53__PointerOver, ec ?? (ec = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(ew))));
-					_local_51__VisualStateGroup[0] = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_52__OverStates, ed ?? (ed = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13(ey)));
+					_local_52__OverStates.States.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_53__PointerOver, PointerOverHandler ?? (PointerOverHandler = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(ApplyPointerOver))));
+					_local_51__VisualStateGroup[0] = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_52__OverStates, OverStatesHandler ?? (OverStatesHandler = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13(ApplyOverStates)));
 
 					global::Microsoft.UI.Xaml.VisualStateGroup _local_54__PressedStates = new global::Microsoft.UI.Xaml.VisualStateGroup()
 					{
@@ -130,7 +130,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					_local_54__PressedStates.States.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
 					{
 						Name = "PointerUnpressed",
-					}, ee ?? (ee = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(ez))));
+					}, PointerUnpressedHandler ?? (PointerUnpressedHandler = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(ApplyPointerUnpressed))));
 					global::Microsoft.UI.Xaml.VisualState _local_55__PointerPressed = new global::Microsoft.UI.Xaml.VisualState()
 					{
 						Name = "PointerPressed",
@@ -138,8 +138,8 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					// The StateTrigger is configured by ApplyIsPointerPressedTrigger and selects
 					// PointerPressed.
 					_local_55__PointerPressed.StateTriggers.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler12(ApplyIsPointerPressedTrigger)));
-					_local_54__PressedStates.States.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_55__PointerPressed, eg ?? (eg = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(fa))));
-					_local_51__VisualStateGroup[1] = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_54__PressedStates, eh ?? (eh = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13(fc)));
+					_local_54__PressedStates.States.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_55__PointerPressed, PointerPressedHandler ?? (PointerPressedHandler = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(ApplyPointerPressed))));
+					_local_51__VisualStateGroup[1] = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_54__PressedStates, PressedStatesHandler ?? (PressedStatesHandler = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13(ApplyPressedStates)));
 
 					global::Microsoft.UI.Xaml.VisualStateGroup _local_56__GroupHeaderStates = new global::Microsoft.UI.Xaml.VisualStateGroup()
 					{
@@ -150,7 +150,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					_local_56__GroupHeaderStates.States.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
 					{
 						Name = "NotGroupHeaderState",
-					}, ei ?? (ei = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(fd))));
+					}, NotGroupHeaderStateHandler ?? (NotGroupHeaderStateHandler = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(ApplyNotGroupHeaderState))));
 					global::Microsoft.UI.Xaml.VisualState _local_57__GroupHeaderState = new global::Microsoft.UI.Xaml.VisualState()
 					{
 						Name = "GroupHeaderState",
@@ -158,8 +158,8 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					// The StateTrigger is configured by ApplyIsGroupHeaderTrigger. When active,
 					// GroupHeaderState shows the expander.
 					_local_57__GroupHeaderState.StateTriggers.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler12(ApplyIsGroupHeaderTrigger)));
-					_local_56__GroupHeaderStates.States.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_57__GroupHeaderState, ej ?? (ej = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(fe))));
-					_local_51__VisualStateGroup[2] = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_56__GroupHeaderStates, ek ?? (ek = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13(ff)));
+					_local_56__GroupHeaderStates.States.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_57__GroupHeaderState, GroupHeaderStateHandler ?? (GroupHeaderStateHandler = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(ApplyGroupHeaderState))));
+					_local_51__VisualStateGroup[2] = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_56__GroupHeaderStates, GroupHeaderStatesHandler ?? (GroupHeaderStatesHandler = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13(ApplyGroupHeaderStates)));
 
 					global::Microsoft.UI.Xaml.VisualStateGroup _local_58__IndentationStates = new global::Microsoft.UI.Xaml.VisualStateGroup()
 					{
@@ -175,14 +175,14 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					// IsGroupItemState trigger are active at the same time, the visual state
 					// manager picks one by its own precedence rules.
 					_local_59__IsInSubCategoryState.StateTriggers.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler12(ApplyIsInSubCategoryTrigger)));
-					_local_58__IndentationStates.States.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_59__IsInSubCategoryState, em ?? (em = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(fg))));
+					_local_58__IndentationStates.States.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_59__IsInSubCategoryState, IsInSubCategoryStateHandler ?? (IsInSubCategoryStateHandler = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(ApplyIsInSubCategoryState))));
 					global::Microsoft.UI.Xaml.VisualState _local_60__IsGroupItemState = new global::Microsoft.UI.Xaml.VisualState()
 					{
 						Name = "IsGroupItemState",
 					};
 					_local_60__IsGroupItemState.StateTriggers.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler12(ApplyIsGroupItemTrigger)));
-					_local_58__IndentationStates.States.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_60__IsGroupItemState, en ?? (en = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(fh))));
-					_local_51__VisualStateGroup[3] = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_58__IndentationStates, eo ?? (eo = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13(fi)));
+					_local_58__IndentationStates.States.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_60__IsGroupItemState, IsGroupItemStateHandler ?? (IsGroupItemStateHandler = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11(ApplyIsGroupItemState))));
+					_local_51__VisualStateGroup[3] = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_58__IndentationStates, IndentationStatesHandler ?? (IndentationStatesHandler = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13(ApplyIndentationStates)));
 
 					// The groups are attached only after all of them are fully built, so the grid
 					// never sees a partial set.
@@ -196,7 +196,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				/// Registers the state under its XAML name, so storyboards and lookups by name
 				/// resolve to this instance.
 				/// </summary>
-				internal void ev(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyPointerNotOver(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					Owner.__nameScope.RegisterName("PointerNotOver", (object)__p1);
 					__that.PointerNotOver = __p1;
@@ -205,7 +205,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				/// PointerOver defers building its setters until the state is first used. Rows that
 				/// are never hovered never create this setter.
 				/// </summary>
-				internal void ew(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyPointerOver(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					Owner.__nameScope.RegisterName("PointerOver", (object)__p1);
 					__that.PointerOver = __p1;
@@ -230,10 +230,10 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 						GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext(),
 						true,
 						false);
-						// The handler is cached in eb and reused. It stores the setter in
+						// The handler is cached in PointerOverSetterHandler and reused. It stores the setter in
 						// _component_6 and gives it the row's name scope, so the
 						// "_OuterBorderSubject" target resolves within this row and not another.
-						_local_1__SetterBaseCollection_2.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_4__Setter, eb ?? (eb = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Setter __setter) =>
+						_local_1__SetterBaseCollection_2.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_4__Setter, PointerOverSetterHandler ?? (PointerOverSetterHandler = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Setter __setter) =>
 						{
 							__that._component_6 = __setter;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_6, Owner.__nameScope);
@@ -243,17 +243,17 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 						}))));
 					}));
 				}
-				internal void ey(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void ApplyOverStates(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					Owner.__nameScope.RegisterName("OverStates", (object)__p1);
 					__that.OverStates = __p1;
 				}
-				internal void ez(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyPointerUnpressed(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					Owner.__nameScope.RegisterName("PointerUnpressed", (object)__p1);
 					__that.PointerUnpressed = __p1;
 				}
-				internal void fa(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyPointerPressed(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					Owner.__nameScope.RegisterName("PointerPressed", (object)__p1);
 					__that.PointerPressed = __p1;
@@ -280,7 +280,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 						false);
 						// The setter is stored in _component_7 and bound to this row's name scope
 						// for the same reason as the hover setter.
-						_local_1__SetterBaseCollection_2.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_4__Setter, ef ?? (ef = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Setter __setter) =>
+						_local_1__SetterBaseCollection_2.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_4__Setter, PointerPressedSetterHandler ?? (PointerPressedSetterHandler = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Setter __setter) =>
 						{
 							__that._component_7 = __setter;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_7, Owner.__nameScope);
@@ -288,17 +288,17 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 						}))));
 					}));
 				}
-				internal void fc(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void ApplyPressedStates(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					Owner.__nameScope.RegisterName("PressedStates", (object)__p1);
 					__that.PressedStates = __p1;
 				}
-				internal void fd(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyNotGroupHeaderState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					Owner.__nameScope.RegisterName("NotGroupHeaderState", (object)__p1);
 					__that.NotGroupHeaderState = __p1;
 				}
-				internal void fe(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyGroupHeaderState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					Owner.__nameScope.RegisterName("GroupHeaderState", (object)__p1);
 					__that.GroupHeaderState = __p1;
@@ -320,7 +320,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 						);
 					}));
 				}
-				internal void ff(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void ApplyGroupHeaderStates(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					Owner.__nameScope.RegisterName("GroupHeaderStates", (object)__p1);
 					__that.GroupHeaderStates = __p1;

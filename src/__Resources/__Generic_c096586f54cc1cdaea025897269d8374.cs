@@ -95,7 +95,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				// The root grid's handler runs last, after both children are attached, so anything
 				// it wires up, such as the drag command or the state triggers, can reach the whole
 				// subtree.
-				x.__rootInstance = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(itemGrid, new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler9(__scope.eu));
+				x.__rootInstance = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(itemGrid, new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler9(__scope.ApplyItemGrid));
 
 				// Resource bindings are refreshed on Loading rather than at build time, because
 				// theme resources resolve only once the element is in a tree.
@@ -446,35 +446,35 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 
 				public __ResDicΞ0_DatTem Owner;
 
-				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler7 dz;
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler7 DoubleTappedCommandHandler;
 
-				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11 ea;
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11 PointerNotOverHandler;
 
-				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler1 eb;
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler1 PointerOverSetterHandler;
 
-				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11 ec;
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11 PointerOverHandler;
 
-				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13 ed;
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13 OverStatesHandler;
 
-				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11 ee;
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11 PointerUnpressedHandler;
 
-				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler1 ef;
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler1 PointerPressedSetterHandler;
 
-				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11 eg;
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11 PointerPressedHandler;
 
-				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13 eh;
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13 PressedStatesHandler;
 
-				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11 ei;
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11 NotGroupHeaderStateHandler;
 
-				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11 ej;
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11 GroupHeaderStateHandler;
 
-				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13 ek;
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13 GroupHeaderStatesHandler;
 
-				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11 em;
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11 IsInSubCategoryStateHandler;
 
-				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11 en;
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler11 IsGroupItemStateHandler;
 
-				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13 eo;
+				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13 IndentationStatesHandler;
 			}
 		}
 
