@@ -100,7 +100,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_6);
 				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_7);
 				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_8);
-				// _component_9 is a Run inside the title TextBlock _component_10, so the Run's
+				// _component_9 is a Run inside the no-result TextBlock _component_10, so the Run's
 				// resource bindings are refreshed with the TextBlock as context. The TextBlock
 				// then gets its own refresh on the next line; keep both calls and keep this order.
 				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_9, _component_10);
@@ -208,7 +208,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 
 				public Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler13 CachedHandler13Third;
 
-				internal void SetupFirstBodyText(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
+				internal void SetupControlsTabText(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
 				{
 					__that._component_0 = __p1;
 					// isThemeResourceExtension is false, so the style is resolved once, as a
@@ -218,7 +218,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void SetupSecondBodyText(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
+				internal void SetupTemplatesTabText(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
 				{
 					__that._component_1 = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_BodyTextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
@@ -326,7 +326,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void SetupCriticalBorder(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void SetupNoResultIconBorder(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					__that._component_8 = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "SystemFillColorCriticalBackgroundBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
@@ -338,7 +338,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				/// The Run has no SetBaseUri or CreationComplete step; it only receives a
 				/// resource-bound font weight.
 				/// </summary>
-				internal void SetupTitleRun(global::Microsoft.UI.Xaml.Documents.Run __p1)
+				internal void SetupClearInputRun(global::Microsoft.UI.Xaml.Documents.Run __p1)
 				{
 					__that._component_9 = __p1;
 					// The Run is a text element, so it also needs the name scope attached
@@ -347,7 +347,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Documents.TextElement.FontWeightProperty, "HD_TitleFontWeight", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
 				}
 
-				internal void SetupTitleText(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
+				internal void SetupNoResultText(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
 				{
 					__that._component_10 = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_TitleStrongTextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());

@@ -78,7 +78,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 													VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
 													TextAlignment = global::Microsoft.UI.Xaml.TextAlignment.Center,
 													Margin = new global::Microsoft.UI.Xaml.Thickness(0d, 3d, 0d, 0d),
-												}, __handlers.SetupFirstBodyText),
+												}, __handlers.SetupControlsTabText),
 											}, _ => {
 												global::Uno.UI.FrameworkElementHelper.SetBaseUri(_, __baseUri_Generic_c096586f54cc1cdaea025897269d8374);
 												_.CreationComplete();
@@ -96,7 +96,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 													VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
 													TextAlignment = global::Microsoft.UI.Xaml.TextAlignment.Center,
 													Margin = new global::Microsoft.UI.Xaml.Thickness(0d, 3d, 0d, 0d),
-												}, __handlers.SetupSecondBodyText),
+												}, __handlers.SetupTemplatesTabText),
 											}, _ => {
 												global::Uno.UI.FrameworkElementHelper.SetBaseUri(_, __baseUri_Generic_c096586f54cc1cdaea025897269d8374);
 												_.CreationComplete();
@@ -157,7 +157,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 														HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Center,
 														VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
 													}, __handlers.SetupSearchIcon),
-												}, __handlers.SetupCriticalBorder),
+												}, __handlers.SetupNoResultIconBorder),
 												Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.Controls.TextBlock()
 												{
 													IsParsing = true,
@@ -169,9 +169,9 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 														new global::Microsoft.UI.Xaml.Documents.Run() { Text = "" },
 														new global::Microsoft.UI.Xaml.Documents.LineBreak(),
 														new global::Microsoft.UI.Xaml.Documents.Run() { Text = "" },
-														Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.Documents.Run() { Text = "Clear input and try again" }, __handlers.SetupTitleRun),
+														Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Microsoft.UI.Xaml.Documents.Run() { Text = "Clear input and try again" }, __handlers.SetupClearInputRun),
 													},
-												}, __handlers.SetupTitleText),
+												}, __handlers.SetupNoResultText),
 											},
 										}, __handlers.SetupNoResultFoundPanel),
 									},
