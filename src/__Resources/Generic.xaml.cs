@@ -37,12 +37,12 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				// CreationComplete call.
 				itemGridElement.IsParsing = true;
 				itemGridElement.Name = "ItemGrid";
-				itemGridElement.CanDrag = (bool)false;
+				itemGridElement.CanDrag = false;
 				itemGridElement.Padding = new global::Microsoft.UI.Xaml.Thickness(0.0);
 				itemGridChildren = itemGridElement.Children;
 				expanderButton = new global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton();
 				expanderButton.IsParsing = true;
-				expanderButton.Height = (double)32.0;
+				expanderButton.Height = 32.0;
 				expanderButton.Padding = new global::Microsoft.UI.Xaml.Thickness(0.0);
 				expanderButton.Margin = new global::Microsoft.UI.Xaml.Thickness(0.0);
 				expanderButtonHost = expanderButton;
@@ -65,7 +65,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					{
 						__p1.SetBinding(
 							global::Microsoft.UI.Xaml.Documents.Run.TextProperty,
-							new global::Microsoft.UI.Xaml.Data.Binding() { Path = (global::Microsoft.UI.Xaml.PropertyPath) "DisplayNamePrefix" }
+							new global::Microsoft.UI.Xaml.Data.Binding() { Path = "DisplayNamePrefix" }
 						);
 					}
 				));
@@ -83,7 +83,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 						global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_0, __nameScope);
 						__p1.SetBinding(
 							global::Microsoft.UI.Xaml.Documents.Run.TextProperty,
-							new global::Microsoft.UI.Xaml.Data.Binding() { Path = (global::Microsoft.UI.Xaml.PropertyPath) "DisplayNameMatch" }
+							new global::Microsoft.UI.Xaml.Data.Binding() { Path = "DisplayNameMatch" }
 						);
 						// Theme resources are applied with isThemeResourceExtension set to true,
 						// so they can be re-resolved when the theme changes. The static font
@@ -98,7 +98,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					{
 						__p1.SetBinding(
 							global::Microsoft.UI.Xaml.Documents.Run.TextProperty,
-							new global::Microsoft.UI.Xaml.Data.Binding() { Path = (global::Microsoft.UI.Xaml.PropertyPath) "DisplayNameSuffix" }
+							new global::Microsoft.UI.Xaml.Data.Binding() { Path = "DisplayNameSuffix" }
 						);
 					}
 				));
@@ -130,7 +130,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 						// with an ellipsis and can cut the name short.
 						__p1.SetBinding(
 							global::Microsoft.UI.Xaml.Controls.ToolTipService.ToolTipProperty,
-							new global::Microsoft.UI.Xaml.Data.Binding() { Path = (global::Microsoft.UI.Xaml.PropertyPath) "CategoryName" }
+							new global::Microsoft.UI.Xaml.Data.Binding() { Path = "CategoryName" }
 						);
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "SubtleFillColorTransparentBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.Toolbox.GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
 						// The binding is two-way, so clicking the toggle writes IsExpanded back to
@@ -138,7 +138,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 						// checked state.
 						__p1.SetBinding(
 							global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsCheckedProperty,
-							new global::Microsoft.UI.Xaml.Data.Binding() { Path = (global::Microsoft.UI.Xaml.PropertyPath) "IsExpanded", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }
+							new global::Microsoft.UI.Xaml.Data.Binding() { Path = "IsExpanded", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay }
 						);
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_c096586f54cc1cdaea025897269d8374);
 						__p1.CreationComplete();
@@ -187,7 +187,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 			{
 				get
 				{
-					return (global::Microsoft.UI.Xaml.Documents.Run)(object)_component_0_Holder.Instance;
+					return (global::Microsoft.UI.Xaml.Documents.Run)_component_0_Holder.Instance;
 				}
 				set
 				{
@@ -204,7 +204,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 			{
 				get
 				{
-					return (global::Microsoft.UI.Xaml.Controls.TextBlock)(object)_component_1_Holder.Instance;
+					return (global::Microsoft.UI.Xaml.Controls.TextBlock)_component_1_Holder.Instance;
 				}
 				set
 				{
@@ -217,7 +217,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 			{
 				get
 				{
-					return (global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton)(object)_component_2_Holder.Instance;
+					return (global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton)_component_2_Holder.Instance;
 				}
 				set
 				{
@@ -230,7 +230,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 			{
 				get
 				{
-					return (global::Microsoft.UI.Xaml.Controls.Grid)(object)_component_3_Holder.Instance;
+					return (global::Microsoft.UI.Xaml.Controls.Grid)_component_3_Holder.Instance;
 				}
 				set
 				{

@@ -16,15 +16,15 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					Owner.__nameScope.RegisterName("GroupExpander", __p1);
 					__that.GroupExpander = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "ToggleButtonExpander", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
-					((Microsoft.UI.Xaml.UIElement)__p1).SetBinding(Microsoft.UI.Xaml.Controls.ToolTipService.ToolTipProperty, new Microsoft.UI.Xaml.Data.Binding(){Path = (Microsoft.UI.Xaml.PropertyPath)"DisplayName"}
+					__p1.SetBinding(Microsoft.UI.Xaml.Controls.ToolTipService.ToolTipProperty, new Microsoft.UI.Xaml.Data.Binding(){Path = "DisplayName"}
 					);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "SubtleFillColorTransparentBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
-					((Microsoft.UI.Xaml.UIElement)__p1).SetBinding(Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsCheckedProperty, new Microsoft.UI.Xaml.Data.Binding(){Path = (Microsoft.UI.Xaml.PropertyPath)"IsExpanded", Mode = Microsoft.UI.Xaml.Data.BindingMode.TwoWay}
+					__p1.SetBinding(Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsCheckedProperty, new Microsoft.UI.Xaml.Data.Binding(){Path = "IsExpanded", Mode = Microsoft.UI.Xaml.Data.BindingMode.TwoWay}
 					);
 					// The base URI is set before CreationComplete so that relative resource paths
 					// resolve against this dictionary.
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_c096586f54cc1cdaea025897269d8374);
-					((Microsoft.UI.Xaml.FrameworkElement)__p1).CreationComplete();
+					__p1.CreationComplete();
 				}
 
 				// Source Run 
@@ -33,8 +33,8 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					__that._component_1 = __p1;
 					// Same reason as for the command action: the run needs the template's name
 					// scope set explicitly to take part in ElementName bindings.
-					Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_1, (Microsoft.UI.Xaml.Markup.INameScope)Owner.__nameScope);
-					((Microsoft.UI.Xaml.Documents.TextElement)__p1).SetBinding(Microsoft.UI.Xaml.Documents.Run.TextProperty, new Microsoft.UI.Xaml.Data.Binding(){Path = (Microsoft.UI.Xaml.PropertyPath)"DisplayNameMatch"}
+					Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_1, Owner.__nameScope);
+					__p1.SetBinding(Microsoft.UI.Xaml.Documents.Run.TextProperty, new Microsoft.UI.Xaml.Data.Binding(){Path = "DisplayNameMatch"}
 					);
 					// Theme resources follow light and dark theme changes; plain static resources
 					// such as the font weight below are looked up once.
@@ -48,11 +48,11 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					__that._component_2 = __p1;
 					Owner.__nameScope.RegisterName("NodeTextBlock", __p1);
 					__that.NodeTextBlock = __p1;
-					((Microsoft.UI.Xaml.UIElement)__p1).SetBinding(Microsoft.UI.Xaml.Controls.ToolTipService.ToolTipProperty, new Microsoft.UI.Xaml.Data.Binding(){Path = (Microsoft.UI.Xaml.PropertyPath)"DisplayName"}
+					__p1.SetBinding(Microsoft.UI.Xaml.Controls.ToolTipService.ToolTipProperty, new Microsoft.UI.Xaml.Data.Binding(){Path = "DisplayName"}
 					);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_BodyTextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_c096586f54cc1cdaea025897269d8374);
-					((Microsoft.UI.Xaml.FrameworkElement)__p1).CreationComplete();
+					__p1.CreationComplete();
 				}
 
 				// Source Border 
@@ -71,10 +71,10 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction invokeCommandAction = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(
 						new global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction(),
 						DoubleTappedCommandHandler ??= new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler7(ApplyDoubleTappedCommand));
-					((Microsoft.UI.Xaml.DependencyObjectCollection<Microsoft.UI.Xaml.DependencyObject>)((global::Uno.UI.HotDesign.Xaml.Interactivity.Trigger)doubleTappedTrigger).Actions).Add(invokeCommandAction);
-					((Microsoft.UI.Xaml.DependencyObjectCollection<Microsoft.UI.Xaml.DependencyObject>)behaviors).Add(doubleTappedTrigger);
+					doubleTappedTrigger.Actions.Add(invokeCommandAction);
+					behaviors.Add(doubleTappedTrigger);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_c096586f54cc1cdaea025897269d8374);
-					((Microsoft.UI.Xaml.FrameworkElement)__p1).CreationComplete();
+					__p1.CreationComplete();
 				}
 
 				// Source InvokeCommandAction 
@@ -84,11 +84,11 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					// An action is not a FrameworkElement and is not registered by name here, so it
 					// is given the template's name scope directly; without it, ElementName lookups
 					// from the action would not resolve.
-					Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_4, (Microsoft.UI.Xaml.Markup.INameScope)Owner.__nameScope);
+					Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_4, Owner.__nameScope);
 					// The command is taken from the DataContext of the element named by
 					// Owner._RootSubject, not from the item's own DataContext, because each item's
 					// DataContext is its node while DoubleTappedCommand belongs to the panel.
-					__p1.SetBinding(global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new Microsoft.UI.Xaml.Data.Binding(){Path = (Microsoft.UI.Xaml.PropertyPath)"DataContext.DoubleTappedCommand", ElementName = Owner._RootSubject}
+					__p1.SetBinding(global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new Microsoft.UI.Xaml.Data.Binding(){Path = "DataContext.DoubleTappedCommand", ElementName = Owner._RootSubject}
 					);
 				}
 			}

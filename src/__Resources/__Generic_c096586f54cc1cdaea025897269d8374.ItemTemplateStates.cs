@@ -15,7 +15,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				internal void ApplyItemGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					__that._component_5 = __p1;
-					Owner.__nameScope.RegisterName(@"ItemGrid", (object)__p1);
+					Owner.__nameScope.RegisterName(@"ItemGrid", __p1);
 					__that.ItemGrid = __p1;
 					// The background is applied as a theme resource, so it follows theme changes
 					// instead of being fixed at the value read when the row is built.
@@ -198,7 +198,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				/// </summary>
 				internal void ApplyPointerNotOver(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					Owner.__nameScope.RegisterName("PointerNotOver", (object)__p1);
+					Owner.__nameScope.RegisterName("PointerNotOver", __p1);
 					__that.PointerNotOver = __p1;
 				}
 				/// <summary>
@@ -207,7 +207,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				/// </summary>
 				internal void ApplyPointerOver(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					Owner.__nameScope.RegisterName("PointerOver", (object)__p1);
+					Owner.__nameScope.RegisterName("PointerOver", __p1);
 					__that.PointerOver = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, new global::System.Action(() =>
 					{
@@ -245,17 +245,17 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				}
 				internal void ApplyOverStates(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					Owner.__nameScope.RegisterName("OverStates", (object)__p1);
+					Owner.__nameScope.RegisterName("OverStates", __p1);
 					__that.OverStates = __p1;
 				}
 				internal void ApplyPointerUnpressed(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					Owner.__nameScope.RegisterName("PointerUnpressed", (object)__p1);
+					Owner.__nameScope.RegisterName("PointerUnpressed", __p1);
 					__that.PointerUnpressed = __p1;
 				}
 				internal void ApplyPointerPressed(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					Owner.__nameScope.RegisterName("PointerPressed", (object)__p1);
+					Owner.__nameScope.RegisterName("PointerPressed", __p1);
 					__that.PointerPressed = __p1;
 					// Lazy like PointerOver. The pressed background setter is built only the first
 					// time the state is entered.
@@ -290,17 +290,17 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				}
 				internal void ApplyPressedStates(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					Owner.__nameScope.RegisterName("PressedStates", (object)__p1);
+					Owner.__nameScope.RegisterName("PressedStates", __p1);
 					__that.PressedStates = __p1;
 				}
 				internal void ApplyNotGroupHeaderState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					Owner.__nameScope.RegisterName("NotGroupHeaderState", (object)__p1);
+					Owner.__nameScope.RegisterName("NotGroupHeaderState", __p1);
 					__that.NotGroupHeaderState = __p1;
 				}
 				internal void ApplyGroupHeaderState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
-					Owner.__nameScope.RegisterName("GroupHeaderState", (object)__p1);
+					Owner.__nameScope.RegisterName("GroupHeaderState", __p1);
 					__that.GroupHeaderState = __p1;
 					// Only this state touches the expander, making it visible. Every other state
 					// leaves it at the template's own value.
@@ -322,7 +322,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				}
 				internal void ApplyGroupHeaderStates(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
-					Owner.__nameScope.RegisterName("GroupHeaderStates", (object)__p1);
+					Owner.__nameScope.RegisterName("GroupHeaderStates", __p1);
 					__that.GroupHeaderStates = __p1;
 				}
 			}
