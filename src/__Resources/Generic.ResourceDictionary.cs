@@ -19,16 +19,13 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 			/// </summary>
 			internal void ApplyRootGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 			{
-				__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ4_StyΞ0_Set_ValΞ0_ConTem __that = this;
 				// Registering in the template's name scope lets the state setters and later
 				// lookups find the grid as "Root".
 				__nameScope.RegisterName("Root", __p1);
 				Root = __p1;
-				global::Microsoft.UI.Xaml.Controls.Grid __Grid_1 = 
-				__p1;
 				// The three groups are independent, so one state from each can be active at once,
 				// such as TemplatesEnabledState, NoControlsResults and ControlsTabState.
-				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__Grid_1, new global::Microsoft.UI.Xaml.VisualStateGroup[]{
+				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, new global::Microsoft.UI.Xaml.VisualStateGroup[]{
 				Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(
 					new global::Microsoft.UI.Xaml.VisualStateGroup() /*TemplatesStates*/{Name = "TemplatesStates", States = 
 				{
@@ -61,7 +58,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 								__p1.Name = "TemplatesEnabledState";
 								// While TemplatesEnabled is false the trigger stays inactive, and
 								// the tabs keep the collapsed visibility they were built with.
-								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() /* <Anonymous Type> */{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__that._ToolboxTabsSubject, "Visibility"), Value = "Visible"});
+								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() /* <Anonymous Type> */{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_ToolboxTabsSubject, "Visibility"), Value = "Visible"});
 								// These two setters have no target, so they change nothing when
 								// the state applies.
 								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() /* <Anonymous Type> */{Target = null, Value = "0"});
@@ -107,7 +104,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 							global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 							{
 								__p1.Name = "NoControlsResults";
-								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() /* <Anonymous Type> */{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__that._NoResultFoundGridSubject, "Visibility"), Value = "Visible"});
+								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() /* <Anonymous Type> */{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_NoResultFoundGridSubject, "Visibility"), Value = "Visible"});
 							});
 						})
 					
@@ -138,7 +135,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 							global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 							{
 								__p1.Name = "ControlsTabState";
-								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() /* <Anonymous Type> */{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__that._ControlsItemsRepeaterSubject, "Visibility"), Value = "Visible"});
+								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() /* <Anonymous Type> */{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_ControlsItemsRepeaterSubject, "Visibility"), Value = "Visible"});
 							});
 						})
 					
@@ -159,7 +156,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 							global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 							{
 								__p1.Name = "TemplatesTabState";
-								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() /* <Anonymous Type> */{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__that._TemplatesItemsRepeaterSubject, "Visibility"), Value = "Visible"});
+								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() /* <Anonymous Type> */{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_TemplatesItemsRepeaterSubject, "Visibility"), Value = "Visible"});
 							});
 						})
 					
@@ -205,13 +202,11 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				global::System.Object __ResourceOwner_1,
 				global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
 			{
-				__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ4_StyΞ0_Set_ValΞ0_ConTemΞ0_SeaConConΞ0_GriΞ0_GriΞ0_TabBar_ItePanΞ0_ItePanTem __that = this;
 				// Keeps the resource owner for the lifetime of this builder instance.
 				this.__ResourceOwner_1 = __ResourceOwner_1;
-				__Generic_c096586f54cc1cdaea025897269d8374.__ResDicΞ4_StyΞ0_Set_ValΞ0_ConTemΞ0_SeaConConΞ0_GriΞ0_GriΞ0_TabBar_ItePanΞ0_ItePanTem t = this;
 				// IsParsing is set in the initializer and cleared by CreationComplete, so the
 				// properties are set while the element is still being built.
-				t.__rootInstance = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(
+				__rootInstance = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(
 					new global::Uno.UI.HotDesign.CommunityToolkit.Controls.UniformGrid() /*<Anonymous Type>*/{IsParsing = true, Orientation = global::Microsoft.UI.Xaml.Controls.Orientation.Horizontal, Rows = 1} /*__UniformGrid_1*/
 					,
 					__p1 =>

@@ -232,16 +232,15 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					Owner.__nameScope.RegisterName("ToolboxTabBar", __p1);
 					__that.ToolboxTabBar = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_LiteNavTabBarStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
-					global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior __p2 = new global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior
+					global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior selectionChangedTrigger = new global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior
 					{
 						EventName = "SelectionChanged",
 					};
-					global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection __p3 = global::Uno.UI.HotDesign.Xaml.Interactivity.Interaction.GetBehaviors(__p1);
-					var __p4 = __p3;
+					global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection behaviors = global::Uno.UI.HotDesign.Xaml.Interactivity.Interaction.GetBehaviors(__p1);
 					// The ??= caches the setup delegate on first use, so later builds of this tab
 					// bar reuse one handler instead of allocating a new one each time.
-					__p2.Actions.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction(), InvokeCommandActionHandler ??= SetupTabSelectionCommand));
-					__p4.Add(__p2);
+					selectionChangedTrigger.Actions.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction(), InvokeCommandActionHandler ??= SetupTabSelectionCommand));
+					behaviors.Add(selectionChangedTrigger);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_c096586f54cc1cdaea025897269d8374);
 					__p1.CreationComplete();
 				}

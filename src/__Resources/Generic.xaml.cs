@@ -24,14 +24,11 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 			/// </summary>
 			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
 			{
-				var __that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
-				__ResDicΞ2_DatTem owner = this;
 				global::Microsoft.UI.Xaml.Controls.Grid itemGridElement;
 				global::Microsoft.UI.Xaml.Controls.UIElementCollection itemGridChildren;
 				global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton expanderButton;
 				global::Microsoft.UI.Xaml.Controls.TextBlock labelTextBlock;
-				global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton expanderButtonHost;
 				itemGridElement = new global::Microsoft.UI.Xaml.Controls.Grid();
 				// IsParsing marks each element as still under construction until its
 				// CreationComplete call.
@@ -45,7 +42,6 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				expanderButton.Height = 32.0;
 				expanderButton.Padding = new global::Microsoft.UI.Xaml.Thickness(0.0);
 				expanderButton.Margin = new global::Microsoft.UI.Xaml.Thickness(0.0);
-				expanderButtonHost = expanderButton;
 				labelTextBlock = new global::Microsoft.UI.Xaml.Controls.TextBlock();
 				labelTextBlock.IsParsing = true;
 				labelTextBlock.HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch;
@@ -77,10 +73,10 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					new global::Microsoft.UI.Xaml.Documents.Run(),
 					__p1 =>
 					{
-						__that._component_0 = __p1;
+						_component_0 = __p1;
 						// The match run is given this template's name scope, so name lookups from
 						// the run resolve against the same scope as the grid.
-						global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_0, __nameScope);
+						global::Microsoft.UI.Xaml.NameScope.SetNameScope(_component_0, __nameScope);
 						__p1.SetBinding(
 							global::Microsoft.UI.Xaml.Documents.Run.TextProperty,
 							new global::Microsoft.UI.Xaml.Data.Binding() { Path = "DisplayNameMatch" }
@@ -104,11 +100,11 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				));
 				// The label becomes the toggle's content only after its three runs have been
 				// added, so the button hosts the finished prefix, match and suffix text.
-				expanderButtonHost.Content = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(
+				expanderButton.Content = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(
 					labelTextBlock,
 					__p1 =>
 					{
-						__that._component_1 = __p1;
+						_component_1 = __p1;
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_BodyTextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.Toolbox.GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.TextBlock.ForegroundProperty, "TextFillColorPrimaryBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.Toolbox.GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_c096586f54cc1cdaea025897269d8374);
@@ -121,7 +117,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					expanderButton,
 					__p1 =>
 					{
-						__that._component_2 = __p1;
+						_component_2 = __p1;
 						// The style is applied before the background and the bindings. A value set
 						// directly on the element afterwards takes precedence over the same
 						// property in the style.
@@ -146,15 +142,15 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				));
 				// The grid is built last, after its child button has been added. It is stored as
 				// the root that Build returns.
-				owner.__rootInstance = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(
+				__rootInstance = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(
 					itemGridElement,
 					__p1 =>
 					{
-						__that._component_3 = __p1;
+						_component_3 = __p1;
 						// The name is registered in this scope and also stored in ItemGrid, so
 						// element-name bindings can find the grid.
 						__nameScope.RegisterName("ItemGrid", __p1);
-						__that.ItemGrid = __p1;
+						ItemGrid = __p1;
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "SubtleFillColorTransparentBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.Toolbox.GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_c096586f54cc1cdaea025897269d8374);
 						__p1.CreationComplete();

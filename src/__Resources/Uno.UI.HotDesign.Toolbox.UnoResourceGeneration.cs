@@ -111,13 +111,10 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 			{
 				// Build stores the owner, builds the grid with its single toggle button, and
 				// returns the grid as root.
-				var __that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
-				var instance = this;
 				global::Microsoft.UI.Xaml.Controls.Grid grid;
 				global::Microsoft.UI.Xaml.Controls.UIElementCollection gridChildren;
 				global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton toggleButton;
-				global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton expanderButton;
 				global::Microsoft.UI.Xaml.Controls.TextBlock label;
 				grid = new global::Microsoft.UI.Xaml.Controls.Grid()
 				{
@@ -134,9 +131,6 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					IsParsing = true,
 					Height = 32.0
 				};
-				// The expander and the toggle button are the same instance; the content is set
-				// through one name and the button is added to the grid through the other.
-				expanderButton = toggleButton;
 				label = new global::Microsoft.UI.Xaml.Controls.TextBlock()
 				{
 					IsParsing = true,
@@ -194,7 +188,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					);
 				}
 				)));
-				expanderButton.Content = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(label, new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler5(
+				toggleButton.Content = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(label, new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler5(
 				(global::Microsoft.UI.Xaml.Controls.TextBlock __p1) =>
 				{
 					_component_1 = __p1;
@@ -239,11 +233,11 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_c096586f54cc1cdaea025897269d8374);
 					__p1.CreationComplete();
 				}
-				))); instance.__rootInstance = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(grid, new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler9(
+				))); __rootInstance = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(grid, new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler9(
 				(global::Microsoft.UI.Xaml.Controls.Grid __p1) =>
 				{
 					__nameScope.RegisterName("ItemGrid", __p1);
-					__that.ItemGrid = __p1;
+					ItemGrid = __p1;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_c096586f54cc1cdaea025897269d8374);
 					__p1.CreationComplete();
 				}

@@ -20,43 +20,36 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					// The background is applied as a theme resource, so it follows theme changes
 					// instead of being fixed at the value read when the row is built.
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "SubtleFillColorTransparentBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_c096586f54cc1cdaea025897269d8374.GetParseContext());
-					// All five event triggers below go into this one collection. The later locals
-					// are aliases of it, not new collections, so every behaviour ends up attached
-					// to the same grid.
+					// All five event triggers below go into this one collection, so every behaviour
+					// ends up attached to the same grid.
 					global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection _local_20__BehaviorCollection = global::Uno.UI.HotDesign.Xaml.Interactivity.Interaction.GetBehaviors(__p1);
-					global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection _local_20__BehaviorCollection_2 = _local_20__BehaviorCollection;
 					global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior _local_21__EventTriggerBehavior = new global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior()
 					{
 						EventName = "DragStarting",
 					};
-					global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.DependencyObject> __This__ac = _local_21__EventTriggerBehavior.Actions;
 					// The command binding comes from the template's static Apply method, as do the
 					// other action and trigger handlers below; they keep no per-row state.
-					__This__ac.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction(), new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler7(ApplyStartDraggingCommandBinding)));
-					_local_20__BehaviorCollection_2.Add(_local_21__EventTriggerBehavior);
-					global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection _local_24__BehaviorCollection = _local_20__BehaviorCollection;
+					_local_21__EventTriggerBehavior.Actions.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction(), new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler7(ApplyStartDraggingCommandBinding)));
+					_local_20__BehaviorCollection.Add(_local_21__EventTriggerBehavior);
 					global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior _local_25__EventTriggerBehavior = new global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior()
 					{
 						EventName = "PointerEntered",
 					};
-					global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.DependencyObject> __This__ac_2 = _local_25__EventTriggerBehavior.Actions;
 					// Hover is tracked by writing IsPointerOver on the bound item. The PointerOver
 					// state trigger reads that value, so these actions and the state group must
 					// stay in step.
-					__This__ac_2.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.ChangePropertyAction()
+					_local_25__EventTriggerBehavior.Actions.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.ChangePropertyAction()
 					{
 						PropertyName = "IsPointerOver",
 						Value = "True",
 					}, new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler10(ApplyTargetObjectBinding)));
-					_local_24__BehaviorCollection.Add(_local_25__EventTriggerBehavior);
-					global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection _local_28__BehaviorCollection = _local_20__BehaviorCollection;
+					_local_20__BehaviorCollection.Add(_local_25__EventTriggerBehavior);
 					global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior _local_29__EventTriggerBehavior = new global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior()
 					{
 						EventName = "PointerExited",
 					};
-					global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.DependencyObject> __This__ac_3 = _local_29__EventTriggerBehavior.Actions;
 					// Leaving the row clears the hover flag.
-					__This__ac_3.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.ChangePropertyAction()
+					_local_29__EventTriggerBehavior.Actions.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.ChangePropertyAction()
 					{
 						PropertyName = "IsPointerOver",
 						Value = "False",
@@ -64,40 +57,35 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					// Leaving the row also clears the pressed flag. Without this, a press followed
 					// by dragging out of the row would leave the pressed look on, because
 					// PointerReleased may never reach this grid.
-					__This__ac_3.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.ChangePropertyAction()
+					_local_29__EventTriggerBehavior.Actions.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.ChangePropertyAction()
 					{
 						PropertyName = "IsPointerPressed",
 						Value = "False",
 					}, new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler10(ApplyTargetObjectBinding)));
-					_local_28__BehaviorCollection.Add(_local_29__EventTriggerBehavior);
-					global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection _local_31__BehaviorCollection = _local_20__BehaviorCollection;
+					_local_20__BehaviorCollection.Add(_local_29__EventTriggerBehavior);
 					global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior _local_32__EventTriggerBehavior = new global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior()
 					{
 						EventName = "PointerPressed",
 					};
-					global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.DependencyObject> __This__ac_4 = _local_32__EventTriggerBehavior.Actions;
 					// Pressing sets IsPointerPressed, which drives the PointerPressed state below.
-					__This__ac_4.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.ChangePropertyAction()
+					_local_32__EventTriggerBehavior.Actions.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.ChangePropertyAction()
 					{
 						PropertyName = "IsPointerPressed",
 						Value = "True",
 					}, new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler10(ApplyTargetObjectBinding)));
-					_local_31__BehaviorCollection.Add(_local_32__EventTriggerBehavior);
-					global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection _local_35__BehaviorCollection = _local_20__BehaviorCollection;
+					_local_20__BehaviorCollection.Add(_local_32__EventTriggerBehavior);
 					global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior _local_36__EventTriggerBehavior = new global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior()
 					{
 						EventName = "PointerReleased",
 					};
-					global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.DependencyObject> __This__ac_5 = _local_36__EventTriggerBehavior.Actions;
 					// Releasing clears the pressed flag. Together with the PointerExited action,
 					// every way of ending a press resets the flag.
-					__This__ac_5.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.ChangePropertyAction()
+					_local_36__EventTriggerBehavior.Actions.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.ChangePropertyAction()
 					{
 						PropertyName = "IsPointerPressed",
 						Value = "False",
 					}, new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler10(ApplyTargetObjectBinding)));
-					_local_35__BehaviorCollection.Add(_local_36__EventTriggerBehavior);
-					global::Microsoft.UI.Xaml.Controls.Grid _local_50_Grid = __p1;
+					_local_20__BehaviorCollection.Add(_local_36__EventTriggerBehavior);
 					// The array size must match the four groups assigned below: Over, Pressed,
 					// GroupHeader and Indentation. Adding a group means growing this array.
 					global::Microsoft.UI.Xaml.VisualStateGroup[] _local_51__VisualStateGroup = new global::Microsoft.UI.Xaml.VisualStateGroup[4];
@@ -186,7 +174,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 
 					// The groups are attached only after all of them are fully built, so the grid
 					// never sees a partial set.
-					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(_local_50_Grid, _local_51__VisualStateGroup);
+					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, _local_51__VisualStateGroup);
 					// The base URI must be set before CreationComplete, so that relative resources
 					// resolve while the element finishes initialising.
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_c096586f54cc1cdaea025897269d8374);
@@ -214,8 +202,6 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 						// The name is set again inside the lazy body, so the state still carries
 						// its name when the deferred setters are built.
 						__p1.Name = @"PointerOver";
-						global::Microsoft.UI.Xaml.SetterBaseCollection _local_1__SetterBaseCollection = __p1.Setters;
-						global::Microsoft.UI.Xaml.SetterBaseCollection _local_1__SetterBaseCollection_2 = _local_1__SetterBaseCollection;
 						// The border brush setter is registered for theme updates, so a theme
 						// switch re-resolves HD_HoveredRowBorderBrush while the state is active.
 						global::Microsoft.UI.Xaml.Setter _local_4__Setter = global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
@@ -233,7 +219,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 						// The handler is cached in PointerOverSetterHandler and reused. It stores the setter in
 						// _component_6 and gives it the row's name scope, so the
 						// "_OuterBorderSubject" target resolves within this row and not another.
-						_local_1__SetterBaseCollection_2.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_4__Setter, PointerOverSetterHandler ?? (PointerOverSetterHandler = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Setter __setter) =>
+						__p1.Setters.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_4__Setter, PointerOverSetterHandler ?? (PointerOverSetterHandler = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Setter __setter) =>
 						{
 							__that._component_6 = __setter;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_6, Owner.__nameScope);
@@ -262,8 +248,6 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, new global::System.Action(() =>
 					{
 						__p1.Name = @"PointerPressed";
-						global::Microsoft.UI.Xaml.SetterBaseCollection _local_1__SetterBaseCollection = __p1.Setters;
-						global::Microsoft.UI.Xaml.SetterBaseCollection _local_1__SetterBaseCollection_2 = _local_1__SetterBaseCollection;
 						// The background is tied to HD_SelectedRowSolidFillBrush and re-resolved
 						// on theme change.
 						global::Microsoft.UI.Xaml.Setter _local_4__Setter = global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
@@ -280,7 +264,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 						false);
 						// The setter is stored in _component_7 and bound to this row's name scope
 						// for the same reason as the hover setter.
-						_local_1__SetterBaseCollection_2.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_4__Setter, PointerPressedSetterHandler ?? (PointerPressedSetterHandler = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Setter __setter) =>
+						__p1.Setters.Add(Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(_local_4__Setter, PointerPressedSetterHandler ?? (PointerPressedSetterHandler = new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler1((global::Microsoft.UI.Xaml.Setter __setter) =>
 						{
 							__that._component_7 = __setter;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_7, Owner.__nameScope);

@@ -17,7 +17,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 			{
 				// Kept on the instance so resource lookups made after Build returns, including the
 				// handlers attached at the end, resolve against the same owner.
-				this.__ResourceOwner_1 = (__ResourceOwner_1);
+				this.__ResourceOwner_1 = __ResourceOwner_1;
 				var __handlers = new ComponentHandlers { __that = this, Owner = this };
 				__rootInstance = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(new global::Uno.UI.HotDesign.Controls.SearchContentControl()
 				{

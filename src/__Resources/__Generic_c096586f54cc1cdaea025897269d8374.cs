@@ -26,7 +26,6 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				__scope.Owner = this;
 				__scope.__that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
-				__ResDicΞ0_DatTem x = this;
 
 				var itemGrid = new global::Microsoft.UI.Xaml.Controls.Grid
 				{
@@ -95,7 +94,7 @@ namespace Uno.UI.HotDesign.Toolbox.__Resources
 				// The root grid's handler runs last, after both children are attached, so anything
 				// it wires up, such as the drag command or the state triggers, can reach the whole
 				// subtree.
-				x.__rootInstance = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(itemGrid, new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler9(__scope.ApplyItemGrid));
+				__rootInstance = Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.Generic_c096586f54cc1cdaea025897269d8374_XamlApply(itemGrid, new Generic_c096586f54cc1cdaea025897269d8374XamlApplyExtensions.XamlApplyHandler9(__scope.ApplyItemGrid));
 
 				// Resource bindings are refreshed on Loading rather than at build time, because
 				// theme resources resolve only once the element is in a tree.
